@@ -5,7 +5,7 @@ using System.IO;
 
 namespace syveza
 {
-    public class Classbacop : Cautom
+    public partial class Classbacop : Cautom
     {
         private int tipoplanilla;
         private Cautom c = new Cautom();
@@ -76,7 +76,7 @@ namespace syveza
                 // Type 5 uses AltDirectorySeparatorChar ('/' on Windows) while types 1 and 2 use a
                 // literal backslash; Windows accepts both in the same path.
                 if (TipoPlanilla == 5)
-                    Capetaannio = osseparador + "BACKUP_DOMINA";
+                    Capetaannio = osseparador + "BACKUP_DOMINA_2009";
                 // DATA and DATASE are created for every type, including type 5, which never copies
                 // into them. If TipoPlanilla is none of 1, 2 or 5, Capetaannio stays empty and the
                 // folders go straight under archivoydirecion.

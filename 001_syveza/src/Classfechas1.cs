@@ -1394,9 +1394,7 @@ namespace syveza
 									else {agregado=true;}
 								}
 							}
-							// Here mes2 may already hold the difference rather than the month, so
-							// this compares that difference with the first month.
-							if(mes2==mes){agregado=true;}
+							if(tranformacadeainte(arr2[1])==mes){agregado=true;}
 
 							break;
 				
@@ -1865,11 +1863,10 @@ namespace syveza
 					if(nuevomes==10){avanza=335;avanza=avanza-diaf;}
 					if(nuevomes==11){avanza=366;avanza=avanza-diaf;}
 					avanza=avanza/365;
+					nuuu=avanza;
 				}
 				//diaysinomaxqueceroo  por la comercial viernes 13/junio/2008
 				if(nuuu<0){nuuu=0;}
-				// nuuu is never assigned from avanza, so this method always returns 0 unless an
-				// exception occurs.
 				return nuuu;
 			}
 			catch(Exception ex)

@@ -8,7 +8,7 @@ namespace syveza
     /// property rather than returned, so callers read the properties after calling
     /// metodo_que_seteara_valores.
     /// </summary>
-    public class Classpueblos_crimypat
+    public partial class Classpueblos_crimypat
     {
         /// <summary>
         /// Shared helper instance. Every branch that uses a tiered rate reads the sales volume

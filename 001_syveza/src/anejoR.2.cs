@@ -226,6 +226,8 @@ try{
                 textBox138.Text= cadenadinamica[i+138].ToString();
                 if(cadenadinamica[i+139].ToString()!="se34txg")
                 textBox139.Text= cadenadinamica[i+139].ToString();
+                if(cadenadinamica[i+140].ToString()!="se34txg")
+                textBox140.Text= cadenadinamica[i+140].ToString();
                 if(cadenadinamica[i+141].ToString()!="se34txg")
                 textBox141.Text= cadenadinamica[i+141].ToString();
                 if(cadenadinamica[i+142].ToString()!="se34txg")

@@ -9,7 +9,7 @@ namespace syveza
     /// Holds one municipality's postal-code table and fills a caller-supplied list with it. A form
     /// can use the list to offer or check codes.
     /// </summary>
-    public class Classpueblos_crimypat
+    public partial class Classpueblos_crimypat
     {
         /// <summary>
         /// The caller must assign this list before calling the check. If it is null, the Clear call

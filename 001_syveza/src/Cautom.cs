@@ -1,0 +1,267 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace syveza
+{
+    /// <summary>
+    /// Base of the library: the record store, the data folders, number and text helpers and the
+    /// error trap. A record is one line of fields joined by '^' in a file named by its key;
+    /// individual data live in DATA, corporate data in DATASE, under Servidor when it is not
+    /// blank, else under the default folders below.
+    /// </summary>
+    public class Cautom
+    {
+        /// <summary>
+        /// Set by callers around reads; records are plain text whatever its value.
+        /// </summary>
+        public bool encripta = false;
+
+        public Cautom()
+        {
+        }
+
+        public string DirectorioTopeIN
+        {
+            get { return "TributaIN"; }
+        }
+        public string DirectorioTopeCorp
+        {
+            get { return "TributaCorp"; }
+        }
+        public string DirectorioTopeD
+        {
+            get { return "TributaD"; }
+        }
+        public string DirecionDataI
+        {
+            get { return Path.GetPathRoot(Application.StartupPath) + DirectorioTopeIN + "\\DATA"; }
+        }
+        public string DirecionData
+        {
+            get { return Path.GetPathRoot(Application.StartupPath) + DirectorioTopeCorp + "\\DATASE"; }
+        }
+        public string DirecionDD
+        {
+            get { return Path.GetPathRoot(Application.StartupPath) + DirectorioTopeD; }
+        }
+
+        private string carpetaI(string servidor)
+        {
+            if (servidor != null && servidor.Trim() != "")
+                return servidor + "\\DATA";
+            return DirecionDataI;
+        }
+        private string carpetaCorp(string servidor)
+        {
+            if (servidor != null && servidor.Trim() != "")
+                return servidor + "\\DATASE";
+            return DirecionData;
+        }
+
+        /// <summary>
+        /// Writes the fields as one record; a record of the same name is replaced.
+        /// </summary>
+        protected internal void GuardaRecord(string[] campos, string carpeta, string nombre)
+        {
+            Directory.CreateDirectory(carpeta);
+            File.WriteAllText(carpeta + "\\" + nombre, string.Join("^", campos));
+        }
+        private string[] LeeRecord(string archivo)
+        {
+            if (!File.Exists(archivo))
+                return null;
+            return File.ReadAllText(archivo).Split('^');
+        }
+
+        public void GuardadatabinI(string[] campos, string nombre, string servidor)
+        {
+            try
+            {
+                GuardaRecord(campos, carpetaI(servidor), nombre);
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
+            }
+        }
+        public string[] BinRecordLectorI(string nombre, string servidor)
+        {
+            try
+            {
+                return LeeRecord(carpetaI(servidor) + "\\" + nombre);
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
+                return null;
+            }
+        }
+        public string[] BinRecordLector(string nombre, string servidor)
+        {
+            try
+            {
+                return LeeRecord(carpetaCorp(servidor) + "\\" + nombre);
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
+                return null;
+            }
+        }
+        public void guardaUnValor(string valor, string clave, string servidor)
+        {
+            try
+            {
+                GuardaRecord(new string[] { valor }, carpetaCorp(servidor), clave);
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
+            }
+        }
+        public string LeerUnaVariable(string clave, string servidor)
+        {
+            string[] campos = BinRecordLector(clave, servidor);
+            if (campos == null)
+                return null;
+            return campos[0];
+        }
+        public void guardaUnValorI(string valor, string clave, string servidor)
+        {
+            GuardadatabinI(new string[] { valor }, clave, servidor);
+        }
+        public string LeerUnaVariableII(string clave, string servidor)
+        {
+            string[] campos = BinRecordLectorI(clave, servidor);
+            if (campos == null)
+                return null;
+            return campos[0];
+        }
+
+        // Numbers: "" and text that is no number give 0; the grouped text of FormatNumeroComayCent
+        // reads back.
+        private static decimal leenumero(string cadena)
+        {
+            decimal numero;
+            if (cadena == null)
+                return 0;
+            if (!decimal.TryParse(cadena.Replace(",", "").Trim(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint,
+                CultureInfo.InvariantCulture, out numero))
+                return 0;
+            return numero;
+        }
+        public long tranformacadealong(string cadena)
+        {
+            return (long)leenumero(cadena);
+        }
+        public int tranformacadeainte(string cadena)
+        {
+            return (int)leenumero(cadena);
+        }
+        public string FormatNumeroComayCent(string numero, int decimales)
+        {
+            return leenumero(numero).ToString("N" + decimales, CultureInfo.InvariantCulture);
+        }
+        public long retornamenor(long valor1, long valor2, bool elmayor)
+        {
+            return Math.Min(valor1, valor2);
+        }
+        public float TraerValorMaximo(float valor1, float valor2)
+        {
+            return Math.Max(valor1, valor2);
+        }
+
+        // Text
+        public string quitaracentos(string cadena)
+        {
+            string normal = cadena.Normalize(NormalizationForm.FormD);
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in normal)
+            {
+                if (CharUnicodeInfo.GetUnicodeCategory(ch) != UnicodeCategory.NonSpacingMark)
+                    sb.Append(ch);
+            }
+            return sb.ToString().Normalize(NormalizationForm.FormC);
+        }
+        public string quitaPunto(string cadena)
+        {
+            return cadena.Replace(".", "");
+        }
+        public string quitaletras(string cadena)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in cadena)
+            {
+                if (!char.IsLetter(ch))
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+        /// <summary>
+        /// Keeps letters, digits and spaces: what a name may hold.
+        /// </summary>
+        public string quitacaraEspeYslashehparanombres(string cadena)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in cadena)
+            {
+                if (char.IsLetterOrDigit(ch) || ch == ' ')
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+        /// <summary>
+        /// Drops the signs that no field may hold, '^' (the field separator) among them; date
+        /// separators ('-', '/', ':', ';') stay.
+        /// </summary>
+        public string quitacaracteresEspeciales(string cadena)
+        {
+            if (cadena == null)
+                return null;
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in cadena)
+            {
+                if ("^~|\"'`*<>?\\!#$%&=+[]{}".IndexOf(ch) < 0 && !char.IsControl(ch))
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+        /// <summary>
+        /// An employer's registration number: its nine digits as NN-NNNNNNN; other text keeps
+        /// its digits only.
+        /// </summary>
+        public string formatear_seguro_sexsualPatron(string cadena)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char ch in cadena)
+            {
+                if (char.IsDigit(ch))
+                    sb.Append(ch);
+            }
+            string numero = sb.ToString();
+            if (numero.Length == 9)
+                numero = numero.Substring(0, 2) + "-" + numero.Substring(2);
+            return numero;
+        }
+
+        // Errors: logged, never shown.
+        public void trampa(string mensaje)
+        {
+            trampa(0, mensaje);
+        }
+        public void trampa(int codigo, string mensaje)
+        {
+            try
+            {
+                File.AppendAllText(Path.Combine(Path.GetTempPath(), "syveza_trampa.log"),
+                    DateTime.Now.ToString("s") + " " + codigo + " " + mensaje + Environment.NewLine);
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}
