@@ -70,6 +70,7 @@ namespace Tests
                 var rows = t.SelectMany(s => Regex.Matches(s, @"fila(\d+)").Cast<Match>())
                     .Select(m => int.Parse(m.Groups[1].Value));
                 Assert.Equal(Enumerable.Range(20 * k, k < 2 ? 20 : 5), rows);
+                Assert.Contains("A" + 20 * k + "   fila" + 20 * k, t);
                 Assert.Equal(new[] { "H110", "H111", "Telefono =H9", "Pagina =" + (k + 1) }, t.Skip(t.Count - 4));
             }
             Assert.False(File.Exists(Path.Combine(dir, "lista3.pdf")));

@@ -62,65 +62,54 @@ namespace syveza
         }
 
         /// <summary>
-        /// Writes the fields as one record; a record of the same name is replaced.
+        /// Writes the fields as one record; a record of the same name is replaced. A failure is
+        /// logged through trampa.
         /// </summary>
         protected internal void GuardaRecord(string[] campos, string carpeta, string nombre)
         {
-            Directory.CreateDirectory(carpeta);
-            File.WriteAllText(carpeta + "\\" + nombre, string.Join("^", campos));
+            try
+            {
+                Directory.CreateDirectory(carpeta);
+                File.WriteAllText(carpeta + "\\" + nombre, string.Join("^", campos));
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
+            }
         }
-        private string[] LeeRecord(string archivo)
+        /// <summary>
+        /// The fields of a record, or null when it is missing or cannot be read.
+        /// </summary>
+        private string[] LeeRecord(string carpeta, string nombre)
         {
-            if (!File.Exists(archivo))
+            try
+            {
+                if (!File.Exists(carpeta + "\\" + nombre))
+                    return null;
+                return File.ReadAllText(carpeta + "\\" + nombre).Split('^');
+            }
+            catch (Exception e)
+            {
+                trampa(1, e.Message);
                 return null;
-            return File.ReadAllText(archivo).Split('^');
+            }
         }
 
         public void GuardadatabinI(string[] campos, string nombre, string servidor)
         {
-            try
-            {
-                GuardaRecord(campos, carpetaI(servidor), nombre);
-            }
-            catch (Exception e)
-            {
-                trampa(1, e.Message);
-            }
+            GuardaRecord(campos, carpetaI(servidor), nombre);
         }
         public string[] BinRecordLectorI(string nombre, string servidor)
         {
-            try
-            {
-                return LeeRecord(carpetaI(servidor) + "\\" + nombre);
-            }
-            catch (Exception e)
-            {
-                trampa(1, e.Message);
-                return null;
-            }
+            return LeeRecord(carpetaI(servidor), nombre);
         }
         public string[] BinRecordLector(string nombre, string servidor)
         {
-            try
-            {
-                return LeeRecord(carpetaCorp(servidor) + "\\" + nombre);
-            }
-            catch (Exception e)
-            {
-                trampa(1, e.Message);
-                return null;
-            }
+            return LeeRecord(carpetaCorp(servidor), nombre);
         }
         public void guardaUnValor(string valor, string clave, string servidor)
         {
-            try
-            {
-                GuardaRecord(new string[] { valor }, carpetaCorp(servidor), clave);
-            }
-            catch (Exception e)
-            {
-                trampa(1, e.Message);
-            }
+            GuardaRecord(new string[] { valor }, carpetaCorp(servidor), clave);
         }
         public string LeerUnaVariable(string clave, string servidor)
         {

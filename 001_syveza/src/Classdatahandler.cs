@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-using System.Windows.Forms;
 
 namespace syveza
 {
@@ -19,20 +16,13 @@ namespace syveza
         /// </summary>
         public void GuardadatabinIBacup(string[] campos, string archivo, string servidor, string compania, string carpeta)
         {
-            try
-            {
-                string raiz = DirecionDD;
-                if (servidor != null && servidor.Trim() != "")
-                    raiz = servidor;
-                if (carpeta == "DATACO")
-                    GuardaRecord(campos, raiz + "\\DATACO", archivo);
-                else
-                    GuardaRecord(campos, raiz + "\\" + compania + "\\" + carpeta, archivo);
-            }
-            catch (Exception e)
-            {
-                trampa(1, e.Message);
-            }
+            string raiz = DirecionDD;
+            if (servidor != null && servidor.Trim() != "")
+                raiz = servidor;
+            if (carpeta == "DATACO")
+                GuardaRecord(campos, raiz + "\\DATACO", archivo);
+            else
+                GuardaRecord(campos, raiz + "\\" + compania + "\\" + carpeta, archivo);
         }
     }
 }

@@ -895,8 +895,6 @@ namespace syveza
 				
 				string FECHASRETORNO="";
 				DateTime TODAY = DateTime.Now;
-				// Hour 0 matches no case, so from midnight to 1 AM the result is empty.
-				// DateTime.Hour never reaches 24.
 				if(TODAY.Hour==13){FECHASRETORNO="1:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==14){FECHASRETORNO="2:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==15){FECHASRETORNO="3:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
@@ -908,7 +906,7 @@ namespace syveza
 				if(TODAY.Hour==21){FECHASRETORNO="9:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==22){FECHASRETORNO="10:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==23){FECHASRETORNO="11:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
-				if(TODAY.Hour==24){FECHASRETORNO="12:"+TODAY.Minute.ToString().PadLeft(2,'0')+" AM ";}
+				if(TODAY.Hour==0){FECHASRETORNO="12:"+TODAY.Minute.ToString().PadLeft(2,'0')+" AM ";}
 				if(TODAY.Hour==1){FECHASRETORNO="1:"+TODAY.Minute.ToString().PadLeft(2,'0')+" AM ";}
 				if(TODAY.Hour==2){FECHASRETORNO="2:"+TODAY.Minute.ToString().PadLeft(2,'0')+" AM ";}
 				if(TODAY.Hour==3){FECHASRETORNO="3:"+TODAY.Minute.ToString().PadLeft(2,'0')+" AM ";}

@@ -184,7 +184,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		for (int i = losItemsdelPrincipiodelRango; i < losItemsdelFinaldelRango; i++) {
 		 enlasliniasaimprimir = lV.Items[i].Text;
 		 CantidaddeSubitems = lV.Items[i].SubItems.Count;
-		 for (int j = 0; j < CantidaddeSubitems; j++)
+		 for (int j = 1; j < CantidaddeSubitems; j++)
 		 {
 		  enlasliniasaimprimir = enlasliniasaimprimir + "   " + lV.Items[i].SubItems[j].Text;
 		 }
