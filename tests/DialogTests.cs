@@ -160,6 +160,7 @@ public class DialogTests
             campos[30] = "1";
             File.WriteAllText(Path.Combine(dir, "DATA", id + new Clasedata().Intro), string.Join("^", campos));
         }
+        File.WriteAllText(Path.Combine(dir, "DATA", "A01" + new Clasedata().Efile1), "2");
         var f = new FormReportecli { TipoPlanilla = 1, Servidor = dir };
         f.Show();
         return f;
@@ -172,6 +173,9 @@ public class DialogTests
         ListView lista = Campo<ListView>(f, "listView1");
         Assert.Equal(new[] { "NOMBRE A01", "NOMBRE B02" }, lista.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
         Assert.Equal("SI", lista.Items[0].SubItems[23].Text);
+        // The e-file state comes from each client's Efile1 record; none reads as not filed.
+        Assert.Equal(new[] { "NO RADICADO EFILE ", "RADICADO EFILE FORMA LARGA" },
+            lista.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Last(x => x.Text.Contains("RADICADO")).Text).OrderBy(t => t));
 
         string csv = Path.Combine(f.Servidor, "lista.csv");
         Contestando(csv, () => f.GetType().GetMethod("Exprtacsv", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
