@@ -1375,6 +1375,7 @@ namespace syveza
 					{
 						case 1:
 							if(mes2<mes ){agregado=false;}
+							if(mes2==mes){agregado=true;}
 							if(mes2>mes )
 							{
 								mes2=mes2-mes;
@@ -1392,7 +1393,6 @@ namespace syveza
 									else {agregado=true;}
 								}
 							}
-							if(tranformacadeainte(arr2[1])==mes){agregado=true;}
 
 							break;
 				
