@@ -48,17 +48,22 @@ namespace syveza
             get { return Path.GetPathRoot(Application.StartupPath) + DirectorioTopeD; }
         }
 
-        private string carpetaI(string servidor)
+        /// <summary>
+        /// servidor plus the folder when servidor is not blank, else the default folder.
+        /// </summary>
+        protected internal string carpetaDe(string servidor, string carpeta, string porDefecto)
         {
             if (servidor != null && servidor.Trim() != "")
-                return servidor + "\\DATA";
-            return DirecionDataI;
+                return servidor + carpeta;
+            return porDefecto;
+        }
+        private string carpetaI(string servidor)
+        {
+            return carpetaDe(servidor, "\\DATA", DirecionDataI);
         }
         private string carpetaCorp(string servidor)
         {
-            if (servidor != null && servidor.Trim() != "")
-                return servidor + "\\DATASE";
-            return DirecionData;
+            return carpetaDe(servidor, "\\DATASE", DirecionData);
         }
 
         /// <summary>
@@ -82,11 +87,12 @@ namespace syveza
         /// </summary>
         private string[] LeeRecord(string carpeta, string nombre)
         {
+            string archivo = carpeta + "\\" + nombre;
             try
             {
-                if (!File.Exists(carpeta + "\\" + nombre))
+                if (!File.Exists(archivo))
                     return null;
-                return File.ReadAllText(carpeta + "\\" + nombre).Split('^');
+                return File.ReadAllText(archivo).Split('^');
             }
             catch (Exception e)
             {
@@ -113,10 +119,7 @@ namespace syveza
         }
         public string LeerUnaVariable(string clave, string servidor)
         {
-            string[] campos = BinRecordLector(clave, servidor);
-            if (campos == null)
-                return null;
-            return campos[0];
+            return primerCampo(BinRecordLector(clave, servidor));
         }
         public void guardaUnValorI(string valor, string clave, string servidor)
         {
@@ -124,7 +127,10 @@ namespace syveza
         }
         public string LeerUnaVariableII(string clave, string servidor)
         {
-            string[] campos = BinRecordLectorI(clave, servidor);
+            return primerCampo(BinRecordLectorI(clave, servidor));
+        }
+        private static string primerCampo(string[] campos)
+        {
             if (campos == null)
                 return null;
             return campos[0];

@@ -16,9 +16,7 @@ namespace syveza
         /// </summary>
         public void GuardadatabinIBacup(string[] campos, string archivo, string servidor, string compania, string carpeta)
         {
-            string raiz = DirecionDD;
-            if (servidor != null && servidor.Trim() != "")
-                raiz = servidor;
+            string raiz = carpetaDe(servidor, "", DirecionDD);
             if (carpeta == "DATACO")
                 GuardaRecord(campos, raiz + "\\DATACO", archivo);
             else
