@@ -16,6 +16,7 @@ static class Program
         }
         Classbacop bacop = new Classbacop();
         bacop.Servidor = args[1];
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(args[1], "DATA"));
         Console.WriteLine("import: " + bacop.ImportaUncliente(args[0]));
 
         FormReportecli reporte = new FormReportecli();

@@ -49,12 +49,13 @@ namespace syveza
         }
 
         /// <summary>
-        /// servidor plus the folder when servidor is not blank, else the default folder.
+        /// servidor plus the folder when servidor is not blank, else the default folder. A relative
+        /// servidor is taken from the current folder as a full path (Mono maps '\' only in those).
         /// </summary>
         protected internal string carpetaDe(string servidor, string carpeta, string porDefecto)
         {
             if (servidor != null && servidor.Trim() != "")
-                return servidor + carpeta;
+                return Path.GetFullPath(servidor) + carpeta;
             return porDefecto;
         }
         private string carpetaI(string servidor)
