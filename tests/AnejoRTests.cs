@@ -22,10 +22,10 @@ public class AnejoRTests : IDisposable
         try { Directory.Delete(dir, true); } catch (Exception) { }
     }
 
-    // One saved record: marker, fields 1..180, owner code at +182, number at +184 (186 slots).
+    // One saved record: marker, fields 1..180, owner code at +182, number at +184 (185 slots).
     static string[] Record(string numero, string dueno, Func<int, string> campo)
     {
-        string[] r = Enumerable.Range(0, 186).Select(k => k >= 1 && k <= 180 ? campo(k) : "").ToArray();
+        string[] r = Enumerable.Range(0, 185).Select(k => k >= 1 && k <= 180 ? campo(k) : "").ToArray();
         r[0] = "se34txg";
         r[182] = dueno;
         r[184] = numero;
@@ -69,8 +69,14 @@ public class AnejoRTests : IDisposable
         Caja(f, 10).Text = "100";
         Caja(f, 13).Text = "1,200";
         Caja(f, 25).Text = "-50";
+        // Losses of 50 and 150 against limits of 100: each keeps the one nearer zero.
+        Caja(f, 58).Text = "50";
+        Caja(f, 70).Text = "100";
+        Caja(f, 59).Text = "150";
+        Caja(f, 71).Text = "100";
         Sal(f, 10);
         Assert.Equal(1350L.ToString("####,####,####"), Caja(f, 28).Text);
+        Assert.Equal(new[] { "-50", "100", "150" }, new[] { Caja(f, 82).Text, Caja(f, 83).Text, Caja(f, 86).Text });
 
         MenuItem modo = f.Menu.MenuItems[0];
         modo.PerformClick();
@@ -96,6 +102,9 @@ public class AnejoRTests : IDisposable
         f.Close();
 
         string[] lista = c.BinRecordLectorI(nombre, dir);
+        // Saved again, the record takes the same room.
+        Abre("2").Close();
+        Assert.Equal(lista.Length, c.BinRecordLectorI(nombre, dir).Length);
         int[] marcas = Enumerable.Range(0, lista.Length).Where(i => lista[i] == "se34txg").ToArray();
         Assert.Equal(new[] { "1", "2" }, marcas.Select(i => lista[i + 184]));
         int r2 = marcas[1];

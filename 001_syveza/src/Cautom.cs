@@ -161,9 +161,14 @@ namespace syveza
         {
             return leenumero(numero).ToString("N" + decimales, CultureInfo.InvariantCulture);
         }
+        /// <summary>
+        /// The one of the two nearer zero (-150 against 100 gives 100), or the other one when
+        /// elmayor is true.
+        /// </summary>
         public long retornamenor(long valor1, long valor2, bool elmayor)
         {
-            return Math.Min(valor1, valor2);
+            bool primero = Math.Abs(valor1) <= Math.Abs(valor2);
+            return primero != elmayor ? valor1 : valor2;
         }
         public float TraerValorMaximo(float valor1, float valor2)
         {
