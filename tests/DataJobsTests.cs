@@ -97,12 +97,15 @@ public class DataJobsTests : IDisposable
         Escribe("5", "DATA", "C01" + dt.DataGenerica3);
         var bacop = new Classbacop { Servidor = raiz, Clientid = "C01" };
         Assert.True(bacop.ExportaUncliente(Ruta()));
+        // Exported again after a record is deleted, the file holds no trace of it.
+        File.Delete(Ruta("DATA", "C01" + dt.DataGenerica3));
+        Assert.True(bacop.ExportaUncliente(Ruta()));
         foreach (string f in Directory.GetFiles(Ruta("DATA"))) File.Delete(f);
 
         Assert.True(new Classbacop { Servidor = raiz }.ImportaUncliente(Ruta("C01.Trb")));
         Assert.Equal("ANA^PEREZ^^1", File.ReadAllText(Ruta("DATA", "C01" + dt.Intro)));
         Assert.Equal("10^20", File.ReadAllText(Ruta("DATA", "C01" + dt.AnejoB)));
-        Assert.Equal("5", File.ReadAllText(Ruta("DATA", "C01" + dt.DataGenerica3)));
+        Assert.False(File.Exists(Ruta("DATA", "C01" + dt.DataGenerica3)));
         Assert.True(File.Exists(Ruta("DATA", "C01.nom")));
     }
 

@@ -73,15 +73,43 @@ public class DatesTests
     }
 
     // Six months or less (mode 0): exactly six months counts unless the day runs past; a later
-    // year always counts.
+    // year always counts. More than six months (mode 1): at six months only a later day counts.
     [Theory]
-    [InlineData("01-06-2008", "01-12-2008", true)]
-    [InlineData("01-06-2008", "15-12-2008", false)]
-    [InlineData("15-03-2008", "01-03-2008", true)]
-    [InlineData("01-06-2008", "01-02-2009", true)]
-    public void SixMonthsOrLess_Edges(string desde, string hasta, bool esperado)
+    [InlineData("01-06-2008", "01-12-2008", 0, true)]
+    [InlineData("01-06-2008", "15-12-2008", 0, false)]
+    [InlineData("15-03-2008", "01-03-2008", 0, true)]
+    [InlineData("01-06-2008", "01-02-2009", 0, true)]
+    [InlineData("10-01-2024", "20-07-2024", 1, true)]
+    [InlineData("20-01-2024", "10-07-2024", 1, false)]
+    public void SixMonths_Edges(string desde, string hasta, int modo, bool esperado)
     {
-        Assert.Equal(esperado, fc.masde6meseretornatrue(desde, hasta, 0));
+        Assert.Equal(esperado, fc.masde6meseretornatrue(desde, hasta, modo));
+    }
+
+    // Month and day decide a later date only within one year; a range within one month needs
+    // both bounds.
+    [Theory]
+    [InlineData("vencida", "12/20/2023", "1/15/2024", null, false)]
+    [InlineData("mayor", "20/12/2023", "15/01/2024", null, false)]
+    [InlineData("rango", "3-10-2024", "3-20-2024", "3-25-2024", false)]
+    [InlineData("rango", "3-10-2024", "3-20-2024", "3-5-2024", false)]
+    [InlineData("rango", "3-10-2024", "3-20-2024", "3-15-2024", true)]
+    public void Comparisons_YearAndBothBounds(string como, string a, string b, string c, bool esperado)
+    {
+        bool r = como == "vencida" ? fc.Chequeodefechavencida_vencidaestrue(a, b)
+            : como == "mayor" ? fc.Chequeodefechamayor_detrue(a, b) : fc.Enrangoactivo(a, b, c);
+        Assert.Equal(esperado, r);
+    }
+
+    // The billing month carries into the next year; every hour has one space before PM or AM.
+    [Fact]
+    public void BillingMonthCarriesAndHourSpacing()
+    {
+        DateTime hoy = DateTime.Now;
+        Assert.Equal(hoy.Month + "/" + hoy.Day + "/" + (hoy.Year + 1), fc.fechaafacturar(12));
+        string antes = DateTime.Now.ToString("h:mm tt ", System.Globalization.CultureInfo.InvariantCulture);
+        string hora = fc.horahuy();
+        Assert.Contains(hora, new[] { antes, DateTime.Now.ToString("h:mm tt ", System.Globalization.CultureInfo.InvariantCulture) });
     }
 
     // Proration: the share of the year left after the end date, only within one year.

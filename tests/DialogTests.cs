@@ -111,7 +111,7 @@ public class DialogTests
     [InlineData("3", "55||||", "PO BOX  55", "")]
     [InlineData("4", "Sol|10|Luna||Calle", "Sol", "10 Calle Luna")]
     [InlineData("5", "10|Luna|||Calle", "10 Calle Luna", "")]
-    [InlineData("6", "Torre|2|Luna|5B|Pasaje", "Torre", "2 Ave Luna Apt 5B")]
+    [InlineData("6", "Torre|2|Luna|5B|Pasaje", "Torre", "2 Pasaje Luna Apt 5B")]
     [InlineData("7", "Parque|3|Sol|4|Calle", "Parque", "3 Calle Sol Apt 4")]
     [InlineData("8", "Plaza|9|Mar|100|Carr", "Plaza", "9 Carr Mar Ste 100")]
     [InlineData("9", "1|2|3||", "HC 1 Box 2 PMB 3", "")]

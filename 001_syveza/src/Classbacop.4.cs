@@ -46,11 +46,10 @@ namespace syveza
                 }
 
 
-                // The .Trb file is created when it is absent and opened as it stands when it is
-                // present. The folder is never created here, so a folder that does not exist
-                // throws DirectoryNotFoundException and the method returns false without writing
-                // anything.
-                FileStream cajafu = new FileStream(salida, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                // The .Trb file is created, or emptied when it is present. The folder is never
+                // created here, so a folder that does not exist throws DirectoryNotFoundException
+                // and the method returns false without writing anything.
+                FileStream cajafu = new FileStream(salida, FileMode.Create, FileAccess.ReadWrite);
                 cajafu.Seek(0, SeekOrigin.Begin);
                 long contenidoDelarchivo = cajafu.Length;
 

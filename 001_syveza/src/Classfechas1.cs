@@ -279,9 +279,8 @@ namespace syveza
 				bool menordia=false;
 				string[] arrg=fecha1.Split('/');
 				string[] arrg2=fecha2vence.Split('/');
-				// Dates are read as month/day/year. True means fecha1 is later by year, or by
-				// month, or by day when the months are equal. Because of the else-if chain, a
-				// later month wins even if the year is earlier.
+				// Dates are read as month/day/year. True means fecha1 is later by year, or, within
+				// the same year, by month, or by day when the months are equal.
 				if(arrg.Length==3)
 				{
 					regresa=false;
@@ -310,7 +309,7 @@ namespace syveza
 					}
 					//***********
 					if(regresa){menordia=true;}
-					
+					else if(tranformacadeainte(arrg[2])<tranformacadeainte(arrg2[2])){menordia=false;}
 					else if(mayormes){menordia=true;}
 					else if(mayoranos)
 					{
@@ -374,7 +373,7 @@ namespace syveza
 					}
 					//***********
 					if(regresa){menordia=true;}
-					
+					else if(tranformacadeainte(arrg[2])<tranformacadeainte(arrg2[2])){menordia=false;}
 					else if(mayormes){menordia=true;}
 					else if(mayoranos)
 					{
@@ -757,14 +756,14 @@ namespace syveza
 				char FECHASLA='/';
 				string FECHASRETORNO="";
 				DateTime TODAY = DateTime.Now;
-				// The offset is added to the month with no carry, so the month can go past 12.
-				// Example: offset 3 in November gives "14/..".
+				// The offset is added to the month, carrying into the year. Example: offset 3 in
+				// November gives February of the next year.
 				ciloafacturar=ciloafacturar+TODAY.Month;
-				FECHASRETORNO=ciloafacturar.ToString();
+				FECHASRETORNO=((ciloafacturar-1)%12+1).ToString();
 				FECHASRETORNO+=FECHASLA.ToString();
 				FECHASRETORNO+=TODAY.Day.ToString();
 				FECHASRETORNO+=FECHASLA.ToString();
-				FECHASRETORNO+=TODAY.Year.ToString();
+				FECHASRETORNO+=(TODAY.Year+(ciloafacturar-1)/12).ToString();
 				return FECHASRETORNO;
 			}
 			catch(Exception ex)
@@ -899,7 +898,7 @@ namespace syveza
 				if(TODAY.Hour==14){FECHASRETORNO="2:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==15){FECHASRETORNO="3:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==16){FECHASRETORNO="4:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
-				if(TODAY.Hour==17){FECHASRETORNO="5:"+TODAY.Minute.ToString().PadLeft(2,'0')+"  PM ";}
+				if(TODAY.Hour==17){FECHASRETORNO="5:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==18){FECHASRETORNO="6:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==19){FECHASRETORNO="7:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
 				if(TODAY.Hour==20){FECHASRETORNO="8:"+TODAY.Minute.ToString().PadLeft(2,'0')+" PM ";}
@@ -1050,8 +1049,7 @@ namespace syveza
 							}
 							if(empesarmes==nowmes && xpir1MES==nowmes )
 							{
-								if(empesarDIA<=nowdia){ahoraestamos=true;}
-								if(xpir1dia>=nowdia){ahoraestamos=true;}
+								ahoraestamos=empesarDIA<=nowdia && xpir1dia>=nowdia;
 							}
 							// An end month earlier than the tested month overrides every earlier
 							// true result in this branch.
@@ -1348,7 +1346,7 @@ namespace syveza
 								if(mes2>6){agregado=true;}
 								if(mes2==6)
 								{
-									if(dia2<dia ){agregado=true;}
+									if(dia2>dia ){agregado=true;}
 									else {agregado=false;}
 								}
 							}
@@ -1381,7 +1379,7 @@ namespace syveza
 								mes2=mes2-mes;
 								if(mes2<6){agregado=true;}
 								// At exactly six months, mode 1 is true only when the second day
-								// is earlier than the first.
+								// is later than the first.
 								if(mes2==6)
 								{
 									if(dia2>dia )

@@ -799,8 +799,8 @@ namespace syveza
 				case 4:
 					
 					adresline1 =textBox1.Text;
-					// verifcalle swaps any street word that is not on its own list for "Ave", so
-					// the saved line may differ from what the combo box shows.
+					// verifcalle swaps any street word that is not on its own list (a blank or
+					// typed one) for "Ave", so the saved line may differ from the combo box text.
 					adresline2 = textBox2.Text+" "+verifcalle(comboBox1.Text)+" "+textBox3.Text;
         			adresline1 = c.quitacaracteresEspeciales(adresline1);
         			adresline2 = c.quitacaracteresEspeciales(adresline2);
@@ -1478,7 +1478,7 @@ namespace syveza
         		bool ver = false;
         		
         		
-        		string[] todolestas = {"Ave","Bda","Blvd","Bo","Calle","Camino","Carr","Marginal","Parque","Paseo","Plaza","Res","Ruta","Vereda","Via","Vista"};
+        		string[] todolestas = {"Ave","Bda","Blvd","Bo","Calle","Camino","Carr","Caleta","Callejon","Pasaje","Patio","Marginal","Parque","Paseo","Plaza","Res","Ruta","Vereda","Via","Vista"};
         		
         		
         		for (int  i = 0; i < todolestas.Length; i++) 
