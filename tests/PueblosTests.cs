@@ -13,11 +13,15 @@ public class PueblosTests
         p.metodo_que_seteara_valores("Aguada");
         Assert.Equal(new[] { "26", "6.83", ".003", ".015" },
             new[] { p.CodigopuebloCrim, p.TipoContributivoCrim, p.TipoContributivoaExportarOtroPat, p.TipoContriFinancieroPat });
+        p.metodo_que_seteara_valores("Vega Baja");
+        Assert.Equal("09", p.CodigopuebloCrim);
         p.cadenadinamica = new ArrayList();
         Assert.True(p.metodo_que_ChekeaZIPvalidos("Arecibo", "00613"));
         Assert.Equal(new[] { "00612", "00613", "00614", "00616", "00652", "00688" }, p.cadenadinamica.ToArray());
         string[] naics = p.NAICSdesc();
         Assert.Equal(325, naics.Length);
+        Assert.Contains("532290 Other Consumer Goods Rental", naics);
+        Assert.Contains("541330 Ingenieros", naics);
         Assert.Equal("110000 Agriculture Forestry Fishing and Hunting", naics[0]);
     }
 
@@ -32,6 +36,16 @@ public class PueblosTests
     [InlineData("Maunabo", "150001", ".004", null)]
     [InlineData("San Juan", "999999", ".002", null)]
     [InlineData("San Juan", "1,000,000", ".005", null)]
+    [InlineData("Aguada", "100000", ".003", null)]
+    [InlineData("Aguada", "200000", ".004", null)]
+    [InlineData("Camuy", "1000000", ".0035", null)]
+    [InlineData("Ceiba", "70000", ".0035", null)]
+    [InlineData("Ceiba", "100000", ".004", null)]
+    [InlineData("Guayama", "500000", ".003", null)]
+    [InlineData("Guayama", "999999", ".004", null)]
+    [InlineData("Hatillo", "1000000", ".004", null)]
+    [InlineData("Juana Díaz", "150000", ".004", null)]
+    [InlineData("Lares", "100000", ".003", null)]
     [InlineData("Quebradillas", "", "00", null)]
     [InlineData("Vieques", "5000", null, "25")]
     [InlineData("Nowhere", "50000", ".005", null)]
@@ -50,6 +64,8 @@ public class PueblosTests
     [InlineData("Lares", "00631", true)]
     [InlineData("Añasco", "00610", true)]
     [InlineData("Anasco", "00610", true)]
+    [InlineData("Bayamón", "00961", true)]
+    [InlineData("Loíza", "00772", true)]
     [InlineData("Adjuntas", "00602", false)]
     [InlineData("Arecibo", "", false)]
     [InlineData("Nowhere", "00601", false)]

@@ -249,7 +249,7 @@ namespace syveza
 			NAICSlist.Add("532210 Consumer Electronics and Appliances Rental");
 			NAICSlist.Add("532220 Formal Wear and Costume Rental");
 			NAICSlist.Add("532230 Video Tape and Disc Rental");
-			NAICSlist.Add("53229O ther Consumer Goods Rental");
+			NAICSlist.Add("532290 Other Consumer Goods Rental");
 			NAICSlist.Add("532291 Home Health Equipment Rental");
 			NAICSlist.Add("532310 General Rental Centers");
 			NAICSlist.Add("532400 Commercial and Industrial Machinery and Equipment Rental and Leasing");
@@ -262,7 +262,7 @@ namespace syveza
 			NAICSlist.Add("541219 Other Accounting Services");
 			NAICSlist.Add("541310 Arquitectos");
 			NAICSlist.Add("541320 Arquitectos paisajistas");
-			NAICSlist.Add("54130 Ingenieros");
+			NAICSlist.Add("541330 Ingenieros");
 			NAICSlist.Add("541340 Delineantes profesionales");
 			NAICSlist.Add("541360 Geólogos");
 			NAICSlist.Add("541370 Agrimensores");

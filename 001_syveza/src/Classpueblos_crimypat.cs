@@ -101,13 +101,13 @@ namespace syveza
                         }
 
                         // Worked example: a volume of 50000 falls in this band and gives ".003".
-                        if ((entero >= 8335) && (entero < 100000))
+                        if ((entero >= 8335) && (entero <= 100000))
                         {
                             TipoContributivoaExportarOtroPat = ".003";
 
                         }
 
-                        if ((entero >= 100001) && (entero < 200000))
+                        if ((entero >= 100001) && (entero <= 200000))
                         {
                             TipoContributivoaExportarOtroPat = ".004";
 
@@ -215,7 +215,7 @@ namespace syveza
                         {
                             TipoContributivoaExportarOtroPat = ".003";
                         }
-                        if ((entero >= 300001) && (entero < 1000000))
+                        if ((entero >= 300001) && (entero <= 1000000))
                         {
                             TipoContributivoaExportarOtroPat = ".0035";
                         }
@@ -263,11 +263,11 @@ namespace syveza
                         entero = c.tranformacadealong(VolumendeVentas);
 
                         // For example, a volume of 60000 gives ".0035".
-                        if ((entero >= 5000) && (entero < 70000))
+                        if ((entero >= 5000) && (entero <= 70000))
                         {
                             TipoContributivoaExportarOtroPat = ".0035";
                         }
-                        if ((entero >= 70001) && (entero < 100000))
+                        if ((entero >= 70001) && (entero <= 100000))
                         {
                             TipoContributivoaExportarOtroPat = ".004";
                         }
@@ -359,13 +359,13 @@ namespace syveza
                         // as it was.
                         entero = c.tranformacadealong(VolumendeVentas);
 
-                        if ((entero >= 5000) && (entero < 500000))
+                        if ((entero >= 5000) && (entero <= 500000))
                         {
                             TipoContributivoaExportarOtroPat = ".003";
 
                         }
 
-                        if ((entero >= 500001) && (entero < 999999))
+                        if ((entero >= 500001) && (entero <= 999999))
                         {
                             TipoContributivoaExportarOtroPat = ".004";
 
@@ -412,7 +412,7 @@ namespace syveza
                         {
                             TipoContributivoaExportarOtroPat = ".003";
                         }
-                        if ((entero >= 250001) && (entero < 1000000))
+                        if ((entero >= 250001) && (entero <= 1000000))
                         {
                             TipoContributivoaExportarOtroPat = ".004";
                         }
@@ -465,7 +465,7 @@ namespace syveza
                         // gives ".005".
                         entero = c.tranformacadealong(VolumendeVentas);
 
-                        if ((entero >= 5000) && (entero < 150000))
+                        if ((entero >= 5000) && (entero <= 150000))
                         {
                             TipoContributivoaExportarOtroPat = ".004";
 
@@ -501,13 +501,12 @@ namespace syveza
 
                         entero = c.tranformacadealong(VolumendeVentas);
 
-                        // Lares repeats the Aguada bands, except that the middle band here
-                        // includes 200000 itself.
+                        // Lares repeats the Aguada bands.
                         if ((entero >= 5001) && (entero <= 8334))
                         {
                             TipoMinimoacobrarOtrosnegocios = "25";
                         }
-                        if ((entero >= 8335) && (entero < 100000))
+                        if ((entero >= 8335) && (entero <= 100000))
                         {
                             TipoContributivoaExportarOtroPat = ".003";
                         }
@@ -884,9 +883,7 @@ namespace syveza
 
                     case "Vega Baja":
 
-                        // This code is a single digit, "9", while every other code has two digits,
-                        // such as "08".
-                        CodigopuebloCrim = "9";
+                        CodigopuebloCrim = "09";
                         TipoContriFinancieroPat = ".015";
                         TipoContributivoCrim = "8.33";
                         TipoContributivoaExportarOtroPat = ".005";

@@ -186,6 +186,7 @@ namespace syveza
                                 break;
                             // Slot order is the order the codes reach the list, not numeric order.
                             // Here 00960 comes before 00958.
+                            case "Bayamón":
                             case "Bayamon":
                                 cadenaarray[0] = "00956";
                                 cadenaarray[1] = "00957";
@@ -636,6 +637,7 @@ namespace syveza
                                     valorregreso = true;
                                 }
                                 break;
+                            case "Loíza":
                             case "Loiza":
                                 cadenaarray[0] = "00772";
                                 if (zip == cadenaarray[0])
