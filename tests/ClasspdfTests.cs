@@ -77,6 +77,31 @@ namespace Tests
         }
 
         [Fact]
+        public void Lounch_stops_after_a_page_that_fails()
+        {
+            var lv = new ListView();
+            lv.Items.Add("A0");
+            // A heading short of index 37 fails the page, which shows one error box.
+            var pdf = new Classpdf { Heading = heading.Take(30).ToArray() };
+            int cajas = 0;
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    // A retried page gets the whole heading, so the run ends either way.
+                    if (++cajas == 2)
+                        pdf.Heading = heading;
+                    f.DialogResult = DialogResult.OK;
+                }
+            };
+            t.Start();
+            try { pdf.lounch(Path.Combine(dir, "corta"), lv); }
+            finally { t.Stop(); }
+            Assert.Equal(1, cajas);
+        }
+
+        [Fact]
         public void Imprimepagos_writes_Pago_pdf_with_heading_and_data()
         {
             var r = new Recibo { Heading = heading };

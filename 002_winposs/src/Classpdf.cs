@@ -216,6 +216,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
                               // The document is closed before Acrobat Reader is started, so the
                               // file on disk is complete when it opens.
                               document.Close();
+                              oldFile.Close();
+                              inStream.Close();
 
                               String  pathAbsoluto = "";
 
@@ -233,6 +235,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
             Cautom a = new Cautom();
             a.trampa(1,ex.Message + ".errror  creando d1");
            MessageBox.Show("Error = Es posible que el acrobat reader\n tenga el anejo abierto, \n verificar y intentar de nuevo.??");
+            // A failed page ends the listing; lounch would otherwise retry it without end.
+            TerminarDeImprimir = true;
 		}
 
 	}
@@ -303,7 +307,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		cb.Esenatextoalineado(1,Heading[2] , x, y -=espacio , 0);
 		cb.Esenatextoalineado(1,Heading[35]+" "+Heading[3]+" "+Heading[4]+" "+Heading[48] , x, y -=espacio , 0);
 		
-		cb.Esenatextoalineado(0,Heading[15] , x, y -=espacio , 0);
+		cb.Esenatextoalineado(1,Heading[15] , x, y -=espacio , 0);
 		
 		
 		x = 25;
@@ -421,6 +425,8 @@ y-= espacio;
 			y-= espacio;
 			cb.EndText();
                               document.Close();
+                              oldFile.Close();
+                              inStream.Close();
 
                               String  pathAbsoluto = "";
 

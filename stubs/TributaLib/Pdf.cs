@@ -21,6 +21,11 @@ namespace TributaLib.text.pdf
 		{
 			return new Rectangle(r.GetPageSize(index));
 		}
+
+		public void Close()
+		{
+			r.Close();
+		}
 	}
 
 	public class PdfWriter
