@@ -59,14 +59,15 @@ public class DataJobsTests : IDisposable
     [InlineData(2, "BACKUPCORP2015")]
     public void BackupThenRestoreBringsBackBothFolders(int tipo, string carpeta)
     {
-        Escribe("a^b", "vivo", "DATA", "C01" + dt.Intro);
-        Escribe("7", "vivo", "DATASE", "C01" + dt.DataGenerica1);
-        var bacop = new Classbacop { TipoPlanilla = tipo, Ano = "2015", Servidor = Ruta("vivo") };
+        // A parent folder whose name holds DATA and DATASE keeps its name.
+        Escribe("a^b", "DATASETS", "vivo", "DATA", "C01" + dt.Intro);
+        Escribe("7", "DATASETS", "vivo", "DATASE", "C01" + dt.DataGenerica1);
+        var bacop = new Classbacop { TipoPlanilla = tipo, Ano = "2015", Servidor = Ruta("DATASETS", "vivo") };
         Assert.True(bacop.GuardadArchibosdedata(Ruta("copia")));
-        Directory.Delete(Ruta("vivo"), true);
+        Directory.Delete(Ruta("DATASETS"), true);
         Assert.True(bacop.RestaurarDatairectorios(Ruta("copia", carpeta)));
-        Assert.Equal("a^b", File.ReadAllText(Ruta("vivo", "DATA", "C01" + dt.Intro)));
-        Assert.Equal("7", File.ReadAllText(Ruta("vivo", "DATASE", "C01" + dt.DataGenerica1)));
+        Assert.Equal("a^b", File.ReadAllText(Ruta("DATASETS", "vivo", "DATA", "C01" + dt.Intro)));
+        Assert.Equal("7", File.ReadAllText(Ruta("DATASETS", "vivo", "DATASE", "C01" + dt.DataGenerica1)));
     }
 
     [Fact]
@@ -97,6 +98,8 @@ public class DataJobsTests : IDisposable
         Escribe("5", "DATA", "C01" + dt.DataGenerica3);
         var bacop = new Classbacop { Servidor = raiz, Clientid = "C01" };
         Assert.True(bacop.ExportaUncliente(Ruta()));
+        // The export leaves its source files free to be written.
+        Escribe("ANA^PEREZ^^1", "DATA", "C01" + dt.Intro);
         // Exported again after a record is deleted, the file holds no trace of it.
         File.Delete(Ruta("DATA", "C01" + dt.DataGenerica3));
         Assert.True(bacop.ExportaUncliente(Ruta()));
@@ -117,6 +120,7 @@ public class DataJobsTests : IDisposable
         Escribe("p", "AB_12", "PLAN", "P1");
         var bacop = new Classbacop { Servidor = raiz };
         Assert.True(bacop.ExportaUnclienteDomina(Ruta(), "AB 12"));
+        Escribe("w^2", "AB_12", "DATAEMP", "E1");
         Directory.Delete(Ruta("AB_12"), true);
         Directory.Delete(Ruta("DATACO"), true);
 
@@ -133,6 +137,7 @@ public class DataJobsTests : IDisposable
         Escribe("7", "vivo", "DATASE", "C01" + dt.DataGenerica1);
         Directory.CreateDirectory(Ruta("salida"));
         Assert.True(new Classbacop { Servidor = Ruta("vivo") }.ExportaDatacompleta(Ruta("salida"), 1));
+        Escribe("a^b", "vivo", "DATA", "C01" + dt.Intro);
         string[] lineas = File.ReadAllLines(Ruta("salida", ".Trb"));
         Assert.Equal(Ruta("vivo"), lineas[1]);
         Assert.Equal(2, lineas.Count(l => l == "MARCADORDIR"));
@@ -146,6 +151,10 @@ public class DataJobsTests : IDisposable
         var bacop = new Classbacop { Servidor = raiz, Clientid = "C01" };
         Assert.False(bacop.ExportaUncliente(Ruta("no-such-folder")));
         Assert.False(bacop.ImportaUncliente(Ruta("no-such.Trb")));
+        // A file cut after a record name fails, and leaves the file free.
+        File.WriteAllLines(Ruta("corto.Trb"), new[] { "AMF-Version: 1.950", raiz, "C01.nom", "C01", "C01" + dt.Intro });
+        Assert.False(bacop.ImportaUncliente(Ruta("corto.Trb")));
+        File.WriteAllText(Ruta("corto.Trb"), "");
         Assert.False(new Classbacop { TipoPlanilla = 5 }.RestaurarDatairectorios(Ruta("no-such")));
         Assert.False(new Classbacop { Servidor = Ruta("no-such") }.ExportaDatacompleta(raiz, 1));
     }

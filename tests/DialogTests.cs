@@ -21,14 +21,16 @@ public class DialogTests
     }
 
     // Answers each modal window the code opens meanwhile: a file dialog gets the path and Save,
-    // a message box Yes (or OK).
-    static void Contestando(string archivo, Action accion)
+    // a message box Yes (or OK). Returns how many windows were answered.
+    static int Contestando(string archivo, Action accion)
     {
+        int contestadas = 0;
         var t = new Timer { Interval = 50 };
         t.Tick += (s, e) =>
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToList())
             {
+                contestadas++;
                 var nombre = f.Controls.OfType<ComboBox>().FirstOrDefault(b => b.DropDownStyle == ComboBoxStyle.DropDown);
                 if (nombre == null)
                 {
@@ -42,6 +44,7 @@ public class DialogTests
         t.Start();
         try { accion(); }
         finally { t.Stop(); }
+        return contestadas;
     }
 
     static string Carpeta()
@@ -192,12 +195,23 @@ public class DialogTests
     {
         string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
         Directory.CreateDirectory(pdf);
-        int antes = Directory.GetFiles(pdf, "*.pdf").Length;
+        string[] antes = Directory.GetFiles(pdf, "*.pdf");
         FormReportecli f = Reporte();
-        Contestando("", () => Campo<Button>(f, "button1").PerformClick());
-        for (int i = 0; i < 60 && Directory.GetFiles(pdf, "*.pdf").Length == antes; i++)
+        Campo<ListView>(f, "listView1").Items[0].SubItems[15].Text = "QUINCE";
+        // Asked only for the column warning and the go-ahead.
+        Assert.Equal(2, Contestando("", () => Campo<Button>(f, "button1").PerformClick()));
+        for (int i = 0; i < 60 && Directory.GetFiles(pdf, "*.pdf").Length == antes.Length; i++)
             System.Threading.Thread.Sleep(500);
         f.Close();
-        Assert.True(Directory.GetFiles(pdf, "*.pdf").Length > antes);
+        // Every column is printed, the sixteenth too (pdftotext reads the page back).
+        string impreso = Directory.GetFiles(pdf, "*.pdf").Except(antes).Single(), texto = "";
+        for (int i = 0; i < 20 && !texto.Contains("NOMBRE A01"); i++)
+        {
+            System.Threading.Thread.Sleep(500);
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + impreso + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            texto = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+        }
+        Assert.Contains("QUINCE", texto);
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace syveza
 {
@@ -14,9 +15,9 @@ namespace syveza
 		}
 		
 		private void arranca(){
-			string target = "Application.StartupPath" + @"\Update";
+			string target = Application.StartupPath + @"\Update";
 			if (! Directory.Exists(target)){
-				Directory.CreateDirectory("Application.StartupPath" + @"\Update");
+				Directory.CreateDirectory(Application.StartupPath + @"\Update");
 			
 			}
 			System.Threading.Thread tethilo;
@@ -33,42 +34,42 @@ namespace syveza
 			WebClient webClient = new WebClient();
 			try
 			{
-                string target = "Application.StartupPath";
+                string target = Application.StartupPath;
                 if (System.IO.File.Exists(target + @"\TributaCorporaciones.exe"))
                 {
                     MensageText = "Copiando archivo favor esperar 1 de 5";
-                    webClient.DownloadFile("http://updates.example/update/Tribtipo2.dll", target + @"\Update\Tribtipo2.dll");
+                    webClient.DownloadFile("https://updates.example/update/Tribtipo2.dll", target + @"\Update\Tribtipo2.dll");
                     MensageText = "Copiado archivo OK ";
 					
 					
 					MensageText = "Copiando archivo favor esperar 1 de 5";
-                    webClient.DownloadFile("http://updates.example/update/ClassIngresoSosEspe.dll", target + @"\Update\ClassIngresoSosEspe.dll");
+                    webClient.DownloadFile("https://updates.example/update/ClassIngresoSosEspe.dll", target + @"\Update\ClassIngresoSosEspe.dll");
                     MensageText = "Copiado archivo OK ";
                 }
 				
 				if(System.IO.File.Exists(target + @"\TributaInd.exe"))
 				{
 					   MensageText = "Copiando archivo favor esperar 1 de 5";
-                       webClient.DownloadFile("http://updates.example/update/TributaTipo1.dll",target + @"\Update\TributaTipo1.dll");
+                       webClient.DownloadFile("https://updates.example/update/TributaTipo1.dll",target + @"\Update\TributaTipo1.dll");
                        MensageText = "Copiado archivo OK ";
 				}
 				
                 MensageText = "Copiando archivo favor esperar 2 de 5";
-                webClient.DownloadFile("http://updates.example/update/syveza.dll",target + @"\Update\syveza.dll");
+                webClient.DownloadFile("https://updates.example/update/syveza.dll",target + @"\Update\syveza.dll");
                 MensageText = "Copiado archivo OK ";
 
                 MensageText = "Copiando archivo favor esperar 3 de 5";
                 
-                webClient.DownloadFile("http://updates.example/update/tributalib.dll",target + @"\Update\tributalib.dll");
+                webClient.DownloadFile("https://updates.example/update/tributalib.dll",target + @"\Update\tributalib.dll");
                 MensageText = "Copiado archivo OK ";
                 
                 MensageText = "Copiando archivo favor esperar 4 de 5";
-                webClient.DownloadFile("http://updates.example/update/Patentelib.dll",target + @"\Update\Patentelib.dll");
+                webClient.DownloadFile("https://updates.example/update/Patentelib.dll",target + @"\Update\Patentelib.dll");
                 MensageText = "Copiado archivo OK ";
                 
                 
                 MensageText = "Copiando archivo favor esperar 5 de 5";
-                webClient.DownloadFile("http://updates.example/update/Crimlib.dll",target + @"\Update\Crimlib.dll");
+                webClient.DownloadFile("https://updates.example/update/Crimlib.dll",target + @"\Update\Crimlib.dll");
 
                                 MensageText = " Favor cerrar y de Ejecutar Tributa para que "
                                               + " el update tenga efecto.";
@@ -76,6 +77,10 @@ namespace syveza
 			catch (WebException ex)
 			{
                 MensageText = "Error Copiando archivos" + ex.Message;
+			}
+			finally
+			{
+				webClient.Dispose();
 			}
 		}
 
@@ -85,7 +90,7 @@ namespace syveza
             try
             {
                 string targetLib = "";
-				targetLib = "Application.StartupPath";
+				targetLib = Application.StartupPath;
                 string strIni = targetLib + @"\Update\syveza.dll";
                 string strDest = targetLib;
                 if (System.IO.File.Exists(strIni))

@@ -16,11 +16,11 @@ public partial class Classbacop : Cautom
 
     public bool ImportaUncliente(string archivoescojido)
     {
-
+        StreamReader yourFile = null;
         try
         {
 
-            StreamReader yourFile = System.IO.File.OpenText(archivoescojido);
+            yourFile = System.IO.File.OpenText(archivoescojido);
 
 
             char slash = Path.DirectorySeparatorChar;
@@ -2662,7 +2662,7 @@ Nombrearchivo = Clientid + dt.Datacom;
 
             }
 
-            // The reader is closed only on this path, after every line has been consumed.
+            // Here every line has been consumed; a failure closes the reader in the catch below.
             yourFile.Close();
 
 
@@ -2677,6 +2677,8 @@ Nombrearchivo = Clientid + dt.Datacom;
         // Any failure, whether opening the file, the DATA path check, the id write or a
         // GuardadatabinI call, ends the import here. Sections stored before the failure remain
         // stored.
+        if (yourFile != null)
+            yourFile.Close();
         trampa("Import  fallo??" + e.Message);
         return false;
     }

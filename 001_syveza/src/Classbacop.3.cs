@@ -17,12 +17,12 @@ namespace  syveza
 		/*  exporta los archivos en .DATA en un solo trb
 		*/
              bool ret;
+             FileStream stream = null;
              try {   
                 string valor, temporal, archivo, dirComp;
                 char char_separador;
                 // 
                 string[] adata = new string [10];
-                FileStream stream;
                 	StreamWriter streamwriter; 
                    StreamReader auxObjeto;
                    DirectoryInfo directorio;
@@ -97,6 +97,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(directorioSub[fila].FullName + char_separador + Archivosfilename[ii].Name);
 								streamwriter.WriteLine(Archivosfilename[ii].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 								}
 
@@ -110,8 +111,8 @@ namespace  syveza
                     ret = true;
                 } catch (Exception es) {
                     // Any exception, including a missing dirComp or an unreadable file, ends the
-                    // export here and returns false; the writer and stream opened above are not
-                    // closed on this path.
+                    // export here and returns false; the stream opened above is closed.
+                    if (stream != null) stream.Close();
                     trampa("Import  fallo??" + es.Message);
                     ret = false;
                 }
@@ -128,13 +129,13 @@ namespace  syveza
         public bool ExportaUnclienteDomina(string folderYOARCHIVO,string Companyid)
         {
                bool ret;
+             FileStream stream = null;
              try {   
                 char char_separador;
                 string archivo, tempcompania, servidor;
                 // 
                 string[] adata =new string[10];
                 string[] adirectorios =new string[10];
-                FileStream stream;
                 	StreamWriter streamwriter;
                    StreamReader auxObjeto;
                    DirectoryInfo directorio;
@@ -196,6 +197,7 @@ namespace  syveza
                             auxObjeto = File.OpenText( adirectorios [0]+ char_separador + Companyid.Replace(" ", "_") + ".noc");
                             streamwriter.WriteLine(Companyid.Replace(" ", "_") + ".noc");
                             streamwriter.Write(auxObjeto.ReadToEnd());
+                            auxObjeto.Close();
                             streamwriter.WriteLine("");
 
                             }
@@ -217,6 +219,7 @@ namespace  syveza
 								
 								streamwriter.WriteLine(Archivosfilename[ww1].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
                         }
@@ -230,6 +233,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [2] + char_separador + Archivosfilename[ww2].Name);
 								streamwriter.WriteLine(Archivosfilename[ww2].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
                         }
@@ -243,6 +247,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [3]+char_separador + Archivosfilename[ww3].Name);
 								streamwriter.WriteLine(Archivosfilename[ww3].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
                         }
@@ -256,6 +261,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [4] + char_separador + Archivosfilename[ww4].Name);
 								streamwriter.WriteLine(Archivosfilename[ww4].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
                         }
@@ -269,6 +275,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [5] + char_separador + Archivosfilename[ww5].Name);
 								streamwriter.WriteLine(Archivosfilename[ww5].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 
 
@@ -285,6 +292,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [6] + char_separador + Archivosfilename[ww6].Name);
 								streamwriter.WriteLine(Archivosfilename[ww6].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
 						}
@@ -300,6 +308,7 @@ namespace  syveza
 								auxObjeto = File.OpenText(adirectorios [7]+ char_separador + Archivosfilename[ww7].Name);
 								streamwriter.WriteLine(Archivosfilename[ww7].Name);
 								streamwriter.Write(auxObjeto.ReadToEnd());
+								auxObjeto.Close();
 								streamwriter.WriteLine("");
 							}
                         }
@@ -310,8 +319,10 @@ namespace  syveza
                     stream.Close();
                     ret = true;
                 } catch (Exception es) {
-                    // Same failure handling as the full export: the error is passed to trampa and
-                    // false is returned, with the partly written file left in place.
+                    // Same failure handling as the full export: the stream is closed, the error is
+                    // passed to trampa and false is returned, with the partly written file left in
+                    // place.
+                    if (stream != null) stream.Close();
                     trampa("Import  fallo??" + es.Message);
                     ret = false;
                 }

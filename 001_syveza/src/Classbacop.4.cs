@@ -20,6 +20,7 @@ namespace syveza
             // Everything, from reading Servidor to closing the file, sits inside this one try, so
             // no exception leaves this method. Callers learn of a failure only through the false
             // result.
+            FileStream cajafu = null;
             try
             {
                 // On Windows this is '\'. All paths in this method are built by plain
@@ -49,7 +50,7 @@ namespace syveza
                 // The .Trb file is created, or emptied when it is present. The folder is never
                 // created here, so a folder that does not exist throws DirectoryNotFoundException
                 // and the method returns false without writing anything.
-                FileStream cajafu = new FileStream(salida, FileMode.Create, FileAccess.ReadWrite);
+                cajafu = new FileStream(salida, FileMode.Create, FileAccess.ReadWrite);
                 cajafu.Seek(0, SeekOrigin.Begin);
                 long contenidoDelarchivo = cajafu.Length;
 
@@ -105,6 +106,7 @@ namespace syveza
                     
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     // Each exported file becomes one record: a line with its name, then its full
                     // text, then a line break. The break ends the last content line, so "a\r\nb"
                     // gives the lines name, a, b. Text that already ends in "\r\nb\r\n" gives
@@ -124,6 +126,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -136,6 +139,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -148,6 +152,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -160,6 +165,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -172,6 +178,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -184,6 +191,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -196,6 +204,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -208,6 +217,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -220,6 +230,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -232,6 +243,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -244,6 +256,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -256,6 +269,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -268,6 +282,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -280,6 +295,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -292,6 +308,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -304,6 +321,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -316,6 +334,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -328,6 +347,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -340,6 +360,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -352,6 +373,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -364,6 +386,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -376,6 +399,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -388,6 +412,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -400,6 +425,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -412,6 +438,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -424,6 +451,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -436,6 +464,7 @@ namespace syveza
                     miimportantedataaquisi.BaseStream.Seek(0, SeekOrigin.Begin);
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -448,6 +477,7 @@ namespace syveza
                     joder.WriteLine(Nombrearchivo);
                     miimportantedataaquisi.BaseStream.Seek(0, SeekOrigin.Begin);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -460,6 +490,7 @@ namespace syveza
                     joder.WriteLine(Nombrearchivo);
                     miimportantedataaquisi.BaseStream.Seek(0, SeekOrigin.Begin);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -472,6 +503,7 @@ namespace syveza
                     joder.WriteLine(Nombrearchivo);
                     miimportantedataaquisi.BaseStream.Seek(0, SeekOrigin.Begin);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -484,6 +516,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -496,6 +529,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -508,6 +542,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -520,6 +555,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -532,6 +568,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -544,6 +581,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -556,6 +594,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -568,6 +607,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -580,6 +620,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -592,6 +633,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -604,6 +646,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -616,6 +659,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -628,6 +672,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -640,6 +685,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -652,6 +698,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -664,6 +711,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -676,6 +724,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -688,6 +737,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -700,6 +750,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -712,6 +763,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -724,6 +776,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -736,6 +789,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -748,6 +802,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -762,6 +817,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -774,6 +830,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -786,6 +843,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -798,6 +856,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -810,6 +869,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -822,6 +882,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -834,6 +895,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -846,6 +908,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -858,6 +921,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -870,6 +934,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -882,6 +947,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -894,6 +960,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -908,6 +975,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -920,6 +988,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -932,6 +1001,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -944,6 +1014,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -956,6 +1027,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -968,6 +1040,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -980,6 +1053,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -992,6 +1066,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1004,6 +1079,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1016,6 +1092,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1028,6 +1105,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1040,6 +1118,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1052,6 +1131,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1064,6 +1144,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1076,6 +1157,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1088,6 +1170,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1100,6 +1183,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1112,6 +1196,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1124,6 +1209,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1136,6 +1222,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1148,6 +1235,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1162,6 +1250,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1174,6 +1263,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1186,6 +1276,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1198,6 +1289,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1210,6 +1302,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1222,6 +1315,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1234,6 +1328,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1246,6 +1341,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1258,6 +1354,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1270,6 +1367,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1282,6 +1380,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1294,6 +1393,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1306,6 +1406,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1318,6 +1419,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1330,6 +1432,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1342,6 +1445,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1354,6 +1458,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1366,6 +1471,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1378,6 +1484,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1390,6 +1497,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1402,6 +1510,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1414,6 +1523,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1426,6 +1536,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1438,6 +1549,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1450,6 +1562,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1462,6 +1575,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1474,6 +1588,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1486,6 +1601,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1498,6 +1614,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1510,6 +1627,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1522,6 +1640,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1536,6 +1655,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1548,6 +1668,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1560,6 +1681,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1572,6 +1694,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1584,6 +1707,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1596,6 +1720,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1608,6 +1733,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1620,6 +1746,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1632,6 +1759,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1644,6 +1772,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1656,6 +1785,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1668,6 +1798,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1680,6 +1811,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1692,6 +1824,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1704,6 +1837,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1716,6 +1850,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1728,6 +1863,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1740,6 +1876,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1752,6 +1889,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1764,6 +1902,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1776,6 +1915,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1788,6 +1928,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1800,6 +1941,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1812,6 +1954,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1824,6 +1967,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1836,6 +1980,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1848,6 +1993,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1860,6 +2006,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1872,6 +2019,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1884,6 +2032,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1896,6 +2045,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1908,6 +2058,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1920,6 +2071,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1932,6 +2084,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1944,6 +2097,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1956,6 +2110,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1968,6 +2123,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1980,6 +2136,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -1992,6 +2149,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2004,6 +2162,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2016,6 +2175,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2028,6 +2188,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2040,6 +2201,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2052,6 +2214,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2064,6 +2227,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2076,6 +2240,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2088,6 +2253,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2100,6 +2266,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2112,6 +2279,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2124,6 +2292,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2136,6 +2305,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2148,6 +2318,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2160,6 +2331,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2172,6 +2344,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2184,6 +2357,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2196,6 +2370,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2208,6 +2383,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2220,6 +2396,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2232,6 +2409,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2244,6 +2422,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2258,6 +2437,7 @@ namespace syveza
 
                     joder.WriteLine(Nombrearchivo);
                     joder.Write(miimportantedataaquisi.ReadToEnd());
+                    miimportantedataaquisi.Close();
                     joder.WriteLine("");
 
                 }
@@ -2280,7 +2460,9 @@ namespace syveza
 
                 // Reached for any failure in the whole export, including a null Servidor, a
                 // missing output folder, a locked source file or a failed final flush. The export
-                // is then reported only through the false result and this message.
+                // is then reported only through the false result and this message; the output file
+                // is closed.
+                if (cajafu != null) cajafu.Close();
                 trampa("Import  fallo??" + error.Message);
                 return false;
             }

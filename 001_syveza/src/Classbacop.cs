@@ -163,9 +163,10 @@ namespace syveza
                     if (TipoPlanilla == 2)
                     {
                         // For type 2 the source path is normalized to its DATA folder so the DATA
-                        // copy below reads the right place; the later Replace then derives DATASE
-                        // from it.
-                        direcionCopiar=direcionCopiar.Replace("DATASE", "DATA");
+                        // copy below reads the right place; DATASE is then derived from it. Only
+                        // the last folder name changes, never a parent folder's.
+                        if (direcionCopiar.EndsWith("DATASE"))
+                            direcionCopiar=direcionCopiar.Remove(direcionCopiar.Length - 2);
                     }
                     
                     
@@ -180,10 +181,9 @@ namespace syveza
                                 }
 
                             }
-                            // Replace changes every "DATA" in the path, not only the last folder
-                            // name, so any parent folder containing "DATA" is rewritten too. A
-                            // path already ending in DATASE would become DATASESE.
-                            direcionCopiar = direcionCopiar.Replace("DATA", "DATASE");
+                            // The DATASE folder sits beside DATA: only the last folder name
+                            // changes, so a parent folder whose name holds "DATA" is kept.
+                            direcionCopiar = direcionCopiar + "SE";
                             DirectoryInfo diA2 = new DirectoryInfo(direcionCopiar);
                             if (diA2.Exists)
                             {
@@ -292,12 +292,15 @@ namespace syveza
                         direcionCopiar = DirecionData;
                     if (Servidor.Trim() != "")
                         direcionCopiar = Servidor + osseparador + "DATA";
+                    // As in the backup, type 2's default folder is normalized to its DATA folder.
+                    if (direcionCopiar.EndsWith("DATASE"))
+                        direcionCopiar = direcionCopiar.Remove(direcionCopiar.Length - 2);
                     // Both targets are created before copying so the CopyTo calls below do not
                     // fail on a fresh install.
                     if (!Directory.Exists(direcionCopiar))
                         Directory.CreateDirectory(direcionCopiar);
-                    if (!Directory.Exists(direcionCopiar.Replace("DATA", "DATASE")))
-                        Directory.CreateDirectory(direcionCopiar.Replace("DATA", "DATASE"));
+                    if (!Directory.Exists(direcionCopiar + "SE"))
+                        Directory.CreateDirectory(direcionCopiar + "SE");
 
 
                     DirectoryInfo diA1 = new DirectoryInfo(archivoydirecion + osseparador + "DATA");
@@ -313,9 +316,8 @@ namespace syveza
                     diA1 = new DirectoryInfo(archivoydirecion + osseparador + "DATASE");
                     if (diA1.Exists)
                     {
-                        // The DATASE target is derived from the DATA target with the same
-                        // path-wide Replace used in the backup.
-                        direcionCopiar = direcionCopiar.Replace("DATA", "DATASE");
+                        // The DATASE target is derived from the DATA target as in the backup.
+                        direcionCopiar = direcionCopiar + "SE";
                         FileInfo[] fi1 = diA1.GetFiles();
                         foreach (FileInfo fx in fi1)
                         {
@@ -339,8 +341,8 @@ namespace syveza
         /// </summary>
         public bool ImportaUnclienteDomina(string archivoescojido)
         {
-            StreamReader srA = File.OpenText(archivoescojido);
-
+            using (StreamReader srA = File.OpenText(archivoescojido))
+            {
             string marcador = "";
             // The first line is skipped unchecked; a file shorter than four lines leaves the
             // properties set to null.
@@ -367,7 +369,7 @@ namespace syveza
 
                     linareaderwriter=srA.ReadLine();
                     // If the file ends right after a marker, txdata is null and Split throws; the
-                    // reader is then not closed because no try/finally surrounds it.
+                    // using block still closes the reader.
                     txdata = srA.ReadLine();
                     filedata = txdata.Split('^');
                     cc.GuardadatabinIBacup(filedata, linareaderwriter, Servidor, marcador, clienteNuebo);
@@ -379,6 +381,7 @@ namespace syveza
             }
 
             srA.Close();
+            }
 
             // Always returns true; failures surface only as exceptions.
             return true;

@@ -1082,15 +1082,14 @@ namespace syveza
 				{
 					string van="";
 					string nav="";
-					van+=xpir1MES.ToString();
-					van+=xpir1dia.ToString();
+					van+=xpir1MES.ToString()+"/";
+					van+=xpir1dia.ToString()+"/";
 					van+=xpir1ano.ToString();
-					nav+=nowmes.ToString();
-					nav+=nowdia.ToString();
+					nav+=nowmes.ToString()+"/";
+					nav+=nowdia.ToString()+"/";
 					nav+=nowano.ToString();
 					prueva=nowmes.ToString();
-					// Parts are joined without separators, so different dates can collide.
-					// Example: 1-11-2008 and 11-1-2008 both give "1112008".
+					// Parts are joined with separators, so 1-11-2008 and 11-1-2008 stay apart.
 					if(van==nav)
 					{
 						ahoraestamos=true;

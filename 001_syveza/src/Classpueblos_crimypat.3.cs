@@ -353,7 +353,7 @@ namespace syveza
 			NAICSlist.Add("812220 Cemeteries and Crematories");
 			NAICSlist.Add("812300 Drycleaning and Laundry Services");
 			NAICSlist.Add("812330 Linen and Uniform Supply");
-			NAICSlist.Add("812910  Pet Care (except Veterinary) Services");
+			NAICSlist.Add("812910 Pet Care (except Veterinary) Services");
 			NAICSlist.Add("812920 Photofinishing");
 			NAICSlist.Add("812930 Parking Lots and Garages");
 			// This catch-all entry is added last, so it sits at the end of the returned array and

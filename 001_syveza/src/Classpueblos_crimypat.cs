@@ -765,11 +765,12 @@ namespace syveza
                         TipoContributivoaExportarOtroPat = ".005";
                         break;
 
-                    // This label is a separate choice from "San Germán". It sets only the two
-                    // licence rates, so the district code and the property-tax rate keep their
-                    // values from the previous call.
+                    // This label is a separate choice from "San Germán": the same district code
+                    // and property-tax rate, with the zone's own licence rates.
                     case "San Germán Neg. en Zona Historica":
 
+                        CodigopuebloCrim = "56";
+                        TipoContributivoCrim = "6.83";
 
                         // Financial rate of ".005" for businesses in this zone, against ".015" for
                         // the rest of San Germán.

@@ -631,7 +631,7 @@ namespace syveza
 			}
 		/// <summary>
 		/// Writes one line per list row with every cell quoted and a trailing comma, then opens the
-		/// saved file with its associated program. Quotes inside a cell are written as they are.
+		/// saved file with its associated program. A quote inside a cell is doubled, as CSV asks.
 		/// </summary>
 		protected internal void Exprtacsv()
 		{
@@ -655,7 +655,7 @@ namespace syveza
 					texto="";
 					for (int i=0;i < listView1.Items[a].SubItems.Count; i++)
 						{
-						texto=texto+"\""+listView1.Items[a].SubItems[i].Text+"\",";
+						texto=texto+"\""+listView1.Items[a].SubItems[i].Text.Replace("\"","\"\"")+"\",";
 						}
 					stream.WriteLine(texto);
 					
@@ -973,7 +973,6 @@ namespace syveza
 				// twentieth get no header.
 				for (int i=0;i<listView1.Columns.Count;i++)
 				{
-					MessageBox.Show (listView1.Columns[i].Text );
 						if (tilscol==0)
 						{
 							tsubitem1=listView1.Columns[i].Text;
@@ -1248,8 +1247,12 @@ namespace syveza
 							x=x+wi15+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
+						msisdn=15;
+						if (listView1.Items[i].SubItems.Count>msisdn) {
+							x=x+wi16+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
+						}
 						
-						// Subitem 15 is never printed, and no subitem beyond 18 is printed.
 						msisdn=16;
 						if (listView1.Items[i].SubItems.Count>msisdn) {
 							x=x+wi17+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
@@ -1265,6 +1268,12 @@ namespace syveza
 						msisdn=18;
 						if (listView1.Items[i].SubItems.Count>msisdn) {
 							x=x+wi19+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
+						}
+						
+						msisdn=19;
+						if (listView1.Items[i].SubItems.Count>msisdn) {
+							x=x+wi20+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
 

@@ -30,7 +30,7 @@ try{
  // A field may also hold text equal to "se34txg", so the number check at i+184 is what picks out
  // the right record. The null check runs before ToString so an empty slot does not throw.
  for (int i=0; i < cadenadinamica.Count  ;i++)                                       
-          if (cadenadinamica[i]!= null && cadenadinamica[i].ToString() == "se34txg" && cadenadinamica.Count>i+183 && cadenadinamica[i+184].ToString() == this.NumeroDeRecord)
+          if (cadenadinamica[i]!= null && cadenadinamica[i].ToString() == "se34txg" && cadenadinamica.Count>i+184 && cadenadinamica[i+184].ToString() == this.NumeroDeRecord)
              {				 
                
                 // Field k of the record goes into textBoxk. For example, the value at i+5 lands in
@@ -362,7 +362,7 @@ void wakearelrecordexixtente(){
  for (int i=0; i < cadenadinamica.Count  ;i++){
          // The record number sits 184 places after the marker, the same layout the load method
          // reads.
-         if (cadenadinamica[i].ToString() == "se34txg" && cadenadinamica[i+184].ToString() == this.NumeroDeRecord)
+         if (cadenadinamica[i] != null && cadenadinamica[i].ToString() == "se34txg" && cadenadinamica[i+184].ToString() == this.NumeroDeRecord)
              {
                 
 			 
@@ -629,6 +629,9 @@ void wakearelrecordexixtente(){
                       if( "3" == cadenadinamica[i+182].ToString()){
                       a[3]=a[3]+c.tranformacadealong(cadenadinamica[i+90].ToString());
 		      }
+                      // The scan goes on after the record's last slot, so a field holding the
+                      // marker text is not taken for a record.
+                      i=i+184;
 
 		      
                                                 

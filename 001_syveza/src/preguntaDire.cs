@@ -1465,10 +1465,8 @@ namespace syveza
         }
         
         /// <summary>
-        /// Returns the input when it exactly matches a street word on the list (case-sensitive),
-        /// otherwise "Ave". An empty or unknown entry therefore becomes "Ave". The list is shorter
-        /// than the combo box items, so picks such as "Caleta", "Callejon", "Pasaje" or "Patio" are
-        /// also saved as "Ave".
+        /// Returns the list's spelling of the street word the input matches, whatever its case,
+        /// otherwise "Ave". An empty or unknown entry therefore becomes "Ave".
         /// </summary>
         string verifcalle(string entrada)
         {
@@ -1483,9 +1481,10 @@ namespace syveza
         		
         		for (int  i = 0; i < todolestas.Length; i++) 
         		{
-					if(todolestas[i] == entrada)
+					if(string.Equals(todolestas[i], entrada, StringComparison.OrdinalIgnoreCase))
 					{
 						ver = true;
+						entrada = todolestas[i];
 					}
 				}
         		
