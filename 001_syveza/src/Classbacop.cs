@@ -344,10 +344,10 @@ namespace syveza
             using (StreamReader srA = File.OpenText(archivoescojido))
             {
             string marcador = "";
-            // The first line is skipped unchecked; a file shorter than four lines leaves the
-            // properties set to null.
+            // The first line is skipped unchecked; a header line past the file's end leaves
+            // Nombrearchivo or the client id null, and Servidor as it was.
             srA.ReadLine();
-            Servidor = srA.ReadLine();
+            Servidor = srA.ReadLine() ?? Servidor;
             Nombrearchivo = srA.ReadLine();
             marcador = srA.ReadLine();
             Clientid = marcador;

@@ -80,6 +80,7 @@ string valorr ="";
 
 private void imprimir_PDF(string formanamesinextencon,ListView lV)
 {
+	FileStream salidaStream = null;
 	try {
 		Assembly assembly = Assembly.GetExecutingAssembly();
 
@@ -117,7 +118,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		TributaLib.text.Document document = new TributaLib.text.Document(psize, 50, 50,
 		                                                                       50, 50);
 		    /*crear nuevo puntero, recibe el fichero persistencia <dir y documento pdf**/
-		    PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(salida, FileMode.Create));
+		    PdfWriter writer = PdfWriter.GetInstance(document, salidaStream = new FileStream(salida, FileMode.Create));
 		    document.Open();
  			PdfContentByte cb = writer.DirectContent;
 		    document.NewPage();
@@ -235,6 +236,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
             Cautom a = new Cautom();
             a.trampa(1,ex.Message + ".errror  creando d1");
            MessageBox.Show("Error = Es posible que el acrobat reader\n tenga el anejo abierto, \n verificar y intentar de nuevo.??");
+            // The output file is released, so the same name can be written again.
+            if (salidaStream != null) salidaStream.Close();
             // A failed page ends the listing; lounch would otherwise retry it without end.
             TerminarDeImprimir = true;
 		}
@@ -243,6 +246,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 ////////////////////////////////////////////////// IMPRIMEPAGOS////////
  protected internal void imprimepagos()
 {
+	FileStream salidaStream = null;
 	try {
 		Assembly assembly = Assembly.GetExecutingAssembly();
 
@@ -277,7 +281,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		TributaLib.text.Document document = new TributaLib.text.Document(psize, 50, 50,
 		                                                                       50, 50);
 		    /*crear nuevo puntero, recibe el fichero persistencia <dir y documento pdf**/
-		    PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(salida, FileMode.Create));
+		    PdfWriter writer = PdfWriter.GetInstance(document, salidaStream = new FileStream(salida, FileMode.Create));
 		    document.Open();
  			PdfContentByte cb = writer.DirectContent;
 		    document.NewPage();
@@ -444,6 +448,8 @@ y-= espacio;
             Cautom a = new Cautom();
             a.trampa(1,ex.Message + ".errror  creando d1");
            MessageBox.Show("Error = Es posible que el acrobat reader\n tenga el anejo abierto, \n verificar y intentar de nuevo.??");
+            // The output file is released, so the same name can be written again.
+            if (salidaStream != null) salidaStream.Close();
 		}
 
 	}
