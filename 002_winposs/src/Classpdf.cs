@@ -5,9 +5,8 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TributaLib.text;
-using TributaLib.text.pdf;
-using TributaLib.text.pdf.parser;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
 
 
 namespace winposs
@@ -99,7 +98,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 
 		int pageCount = oldFile.NumberOfPages;
 
-		TributaLib.text.Rectangle psize = oldFile.GetPageSize(numpages);
+		iTextSharp.text.Rectangle psize = oldFile.GetPageSize(numpages);
 
 		float width = psize.Width;
 		float height = psize.Height;
@@ -115,7 +114,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		// name0.pdf, labelled page 1.
 		string salida = formanamesinextencon + this.numerodepaginas.ToString() +".pdf";
 		this.numerodepaginas++  ;
-		TributaLib.text.Document document = new TributaLib.text.Document(psize, 50, 50,
+		iTextSharp.text.Document document = new iTextSharp.text.Document(psize, 50, 50,
 		                                                                       50, 50);
 		    /*crear nuevo puntero, recibe el fichero persistencia <dir y documento pdf**/
 		    PdfWriter writer = PdfWriter.GetInstance(document, salidaStream = new FileStream(salida, FileMode.Create));
@@ -139,24 +138,24 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		
 		cb.BeginText();
 		
-		cb.Esenatextoalineado(0,Titulodereporte , x, y, 0);
+		cb.ShowTextAligned(0,Titulodereporte , x, y, 0);
 
 		// Heading must hold at least 112 entries, because indexes up to 111 are read. A shorter
 		// array throws, and the catch below turns that into the error message.
-		cb.Esenatextoalineado(0,Heading[37] , x, y -=espacio , 0);
+		cb.ShowTextAligned(0,Heading[37] , x, y -=espacio , 0);
 		
-		cb.Esenatextoalineado(0,
+		cb.ShowTextAligned(0,
 		                      "Fecha ="+fc.fechahuy() , x, y -=espacio , 0);
-		cb.Esenatextoalineado(0,Heading[1] , x, y -=espacio , 0);
-		cb.Esenatextoalineado(0,Heading[2] , x, y -=espacio , 0);
-		cb.Esenatextoalineado(0,Heading[35]+" "+Heading[3]+" "+Heading[4]+" "+Heading[48] , x, y -=espacio , 0);
+		cb.ShowTextAligned(0,Heading[1] , x, y -=espacio , 0);
+		cb.ShowTextAligned(0,Heading[2] , x, y -=espacio , 0);
+		cb.ShowTextAligned(0,Heading[35]+" "+Heading[3]+" "+Heading[4]+" "+Heading[48] , x, y -=espacio , 0);
 		
-		cb.Esenatextoalineado(0,Heading[15] , x, y -=espacio , 0);
+		cb.ShowTextAligned(0,Heading[15] , x, y -=espacio , 0);
 		
 		// Invoice mode reads data[1] to data[7]. data starts as a 25-slot array, so a replacement
 		// array must be at least as long.
 		if (TypoFactura) {
-		       cb.Esenatextoalineado(0,data[1]+"\t\t"+data[2]+"\t\t"+data[3] , x, y -=espacio , 0);//no cambiar el orden
+		       cb.ShowTextAligned(0,data[1]+"\t\t"+data[2]+"\t\t"+data[3] , x, y -=espacio , 0);//no cambiar el orden
 		   
 		}
 
@@ -192,7 +191,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		 // This counter must grow once per printed row, because it sets both the next page's start
 		 // and the stop test below.
 		 itemsimpresosya++;
-		 cb.Esenatextoalineado(0,enlasliniasaimprimir , x, y -=espacio , 0);
+		 cb.ShowTextAligned(0,enlasliniasaimprimir , x, y -=espacio , 0);
 		 y-= espacio;
 	}
 	if (cantidaddeitems <= itemsimpresosya) {
@@ -201,18 +200,18 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		 
 		if (TypoFactura)
 		{
-			cb.Esenatextoalineado(0,dataextra[4] , x, y -=espacio*1.5f , 0);
- 			cb.Esenatextoalineado(0,dataextra[5] , x, y -=espacio*1.5f , 0);
- 			cb.Esenatextoalineado(0,dataextra[6] , x, y -=espacio*1.5f , 0);
- 			cb.Esenatextoalineado(0,dataextra[7] , x, y -=espacio*1.5f , 0);
+			cb.ShowTextAligned(0,dataextra[4] , x, y -=espacio*1.5f , 0);
+ 			cb.ShowTextAligned(0,dataextra[5] , x, y -=espacio*1.5f , 0);
+ 			cb.ShowTextAligned(0,dataextra[6] , x, y -=espacio*1.5f , 0);
+ 			cb.ShowTextAligned(0,dataextra[7] , x, y -=espacio*1.5f , 0);
 			}
 		
-                              cb.Esenatextoalineado(0, Heading[110], x, y -= espacio, 0);
-                              cb.Esenatextoalineado(0, Heading[111], x, y -= espacio, 0);
-                              cb.Esenatextoalineado(0, "Telefono =" +Heading[9], x, y -= espacio, 0);
+                              cb.ShowTextAligned(0, Heading[110], x, y -= espacio, 0);
+                              cb.ShowTextAligned(0, Heading[111], x, y -= espacio, 0);
+                              cb.ShowTextAligned(0, "Telefono =" +Heading[9], x, y -= espacio, 0);
                               // The page number sits at a fixed y of 20 near the bottom, whatever
                               // the row count.
-                              cb.Esenatextoalineado(0, "Pagina ="+ numerodepaginas.ToString(), x, 20, 0);
+                              cb.ShowTextAligned(0, "Pagina ="+ numerodepaginas.ToString(), x, 20, 0);
                               cb.EndText();
                               // The document is closed before Acrobat Reader is started, so the
                               // file on disk is complete when it opens.
@@ -265,7 +264,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 
 		int pageCount = oldFile.NumberOfPages;
 
-		TributaLib.text.Rectangle psize = oldFile.GetPageSize(numpages);
+		iTextSharp.text.Rectangle psize = oldFile.GetPageSize(numpages);
 
 		float width = psize.Width;
 		float height = psize.Height;
@@ -278,7 +277,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 
 		// Every receipt overwrites the same file in the working directory.
 		string salida = "Pago.pdf" ;
-		TributaLib.text.Document document = new TributaLib.text.Document(psize, 50, 50,
+		iTextSharp.text.Document document = new iTextSharp.text.Document(psize, 50, 50,
 		                                                                       50, 50);
 		    /*crear nuevo puntero, recibe el fichero persistencia <dir y documento pdf**/
 		    PdfWriter writer = PdfWriter.GetInstance(document, salidaStream = new FileStream(salida, FileMode.Create));
@@ -301,24 +300,24 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		cb.BeginText();
 			// Alignment 1 centres the header lines on x = 325, while the fields below are
 			// left-aligned from x = 25.
-			cb.Esenatextoalineado(1," RECIBO DE PAGO" , x, y, 0);
+			cb.ShowTextAligned(1," RECIBO DE PAGO" , x, y, 0);
 		
 		cb.SetFontAndSize(bfTimes, 9);
 		
-		cb.Esenatextoalineado(1,Heading[37] , x, y -=espacio , 0);
+		cb.ShowTextAligned(1,Heading[37] , x, y -=espacio , 0);
 		
-		cb.Esenatextoalineado(1,Heading[1] , x, y -=espacio , 0);
-		cb.Esenatextoalineado(1,Heading[2] , x, y -=espacio , 0);
-		cb.Esenatextoalineado(1,Heading[35]+" "+Heading[3]+" "+Heading[4]+" "+Heading[48] , x, y -=espacio , 0);
+		cb.ShowTextAligned(1,Heading[1] , x, y -=espacio , 0);
+		cb.ShowTextAligned(1,Heading[2] , x, y -=espacio , 0);
+		cb.ShowTextAligned(1,Heading[35]+" "+Heading[3]+" "+Heading[4]+" "+Heading[48] , x, y -=espacio , 0);
 		
-		cb.Esenatextoalineado(1,Heading[15] , x, y -=espacio , 0);
+		cb.ShowTextAligned(1,Heading[15] , x, y -=espacio , 0);
 		
 		
 		x = 25;
 		y=y- espacio*1.5f;
-			cb.Esenatextoalineado(0," Numero de Recibo: "+ data[2], x, y, 0);
+			cb.ShowTextAligned(0," Numero de Recibo: "+ data[2], x, y, 0);
 			
-			cb.Esenatextoalineado(0,"Fecha:  "+ data[6],  x+450, y , 0);
+			cb.ShowTextAligned(0,"Fecha:  "+ data[6],  x+450, y , 0);
 			
 			cb.EndText();
 			
@@ -336,8 +335,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 			
 			cb.BeginText();
 			y=y- espacio*1.5f;
-			cb.Esenatextoalineado(0,"Cuenta Número..#   ", x, y, 0);
-			cb.Esenatextoalineado(0,data[1], x+85, y, 0);
+			cb.ShowTextAligned(0,"Cuenta Número..#   ", x, y, 0);
+			cb.ShowTextAligned(0,data[1], x+85, y, 0);
 			cb.EndText();
 			cb.Rectangle(x+85, y -5,100  ,  0.5f);
 		
@@ -347,8 +346,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 			
 			
 			y=y- espacio*1.5f;
-			cb.Esenatextoalineado(0,"Recibido de...   ", x, y, 0);
-			cb.Esenatextoalineado(0,data[4], x+85, y, 0);
+			cb.ShowTextAligned(0,"Recibido de...   ", x, y, 0);
+			cb.ShowTextAligned(0,data[4], x+85, y, 0);
 			cb.EndText();
 			cb.Rectangle(x+85, y -5,100  ,  0.5f);
 		cb.Stroke();
@@ -357,10 +356,10 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 			y=y- espacio*1.5f;
 			// The receipt reads data indexes 1-4, 6-14 and 17, so the array needs at least 18
 			// slots.
-			cb.Esenatextoalineado(0,"Cantidad. $"+ data[14], x, y, 0);
-			cb.Esenatextoalineado(0,"SubTotal. "+ data[14],x+150, y , 0);
-			cb.Esenatextoalineado(0,"Ivu= "+ data[17],x+250, y , 0);
-				cb.Esenatextoalineado(0," Total= "+ data[11],x+350, y , 0);
+			cb.ShowTextAligned(0,"Cantidad. $"+ data[14], x, y, 0);
+			cb.ShowTextAligned(0,"SubTotal. "+ data[14],x+150, y , 0);
+			cb.ShowTextAligned(0,"Ivu= "+ data[17],x+250, y , 0);
+				cb.ShowTextAligned(0," Total= "+ data[11],x+350, y , 0);
 			cb.EndText();
 cb.Rectangle(x+50, y -5,50  ,  0.5f);
 cb.Rectangle(x+195, y -5 ,50  ,  0.5f);
@@ -370,8 +369,8 @@ cb.Stroke();
 
 cb.BeginText();
 			y=y- espacio*1.5f;
-				cb.Esenatextoalineado(0,"Forma pago=  "+ data[3], x, y, 0);
-				cb.Esenatextoalineado(0,"Cheque numero:="+ data[12] , x+320, y, 0);
+				cb.ShowTextAligned(0,"Forma pago=  "+ data[3], x, y, 0);
+				cb.ShowTextAligned(0,"Cheque numero:="+ data[12] , x+320, y, 0);
 			cb.EndText();
 			cb.Rectangle(x-10, y -5,100 ,  0.5f);
 			cb.Rectangle(x+375, y -5,100 ,  0.5f);
@@ -380,8 +379,8 @@ cb.BeginText();
 			cb.BeginText();
 			y=y- espacio*1.5f;
 	
-			cb.Esenatextoalineado(0,"Recibido Por.....", x, y, 0);
-				cb.Esenatextoalineado(0,data[13], x+75, y, 0);
+			cb.ShowTextAligned(0,"Recibido Por.....", x, y, 0);
+				cb.ShowTextAligned(0,data[13], x+75, y, 0);
 		      	
 			cb.EndText();
 			cb.Rectangle(x+75, y -5,100 ,  0.5f);
@@ -391,7 +390,7 @@ cb.BeginText();
 
 // The extra spacing leaves a gap before the two concept lines.
 y-= espacio;
-	cb.Esenatextoalineado(0,"Recibido Por Concepto: "+data[9], x, y , 0);
+	cb.ShowTextAligned(0,"Recibido Por Concepto: "+data[9], x, y , 0);
 	
 			cb.EndText();
 			cb.Rectangle(x-10, y -5,300 ,  0.5f);
@@ -399,22 +398,22 @@ y-= espacio;
 				cb.BeginText();
 			y=y- espacio*1.5f;
 	
-	cb.Esenatextoalineado(0,"Recibido Por Concepto: "+data[10] , x, y , 0);
+	cb.ShowTextAligned(0,"Recibido Por Concepto: "+data[10] , x, y , 0);
 	
 			cb.EndText();
 			cb.Rectangle(x-10, y -5,300  ,  0.5f);
 			cb.Stroke();
 				cb.BeginText();
 			y=y- espacio*1.5f;
-			cb.Esenatextoalineado(0,"Notas: " , x, y , 0);
-			cb.Esenatextoalineado(0,data[7] , x+65, y , 0);
+			cb.ShowTextAligned(0,"Notas: " , x, y , 0);
+			cb.ShowTextAligned(0,data[7] , x+65, y , 0);
 				cb.EndText();
 			cb.Rectangle(x-10, y -5,300  ,  0.5f);
 			cb.Stroke();
 				cb.BeginText();
 			y=y- espacio*1.5f;
-			cb.Esenatextoalineado(0,"Notas: " , x, y , 0);
-			cb.Esenatextoalineado(0,data[8] , x+65, y , 0);
+			cb.ShowTextAligned(0,"Notas: " , x, y , 0);
+			cb.ShowTextAligned(0,data[8] , x+65, y , 0);
 			cb.EndText();
 			cb.Rectangle(x-10, y -5,300  ,  0.5f);
 			cb.Stroke();
@@ -422,7 +421,7 @@ y-= espacio;
 			cb.BeginText();
 			y=y- espacio*1.5f;
 			y-= espacio;
-			cb.Esenatextoalineado(0,"Firma:_____________________"  , x, y, 0);
+			cb.ShowTextAligned(0,"Firma:_____________________"  , x, y, 0);
 			
 			
 			
