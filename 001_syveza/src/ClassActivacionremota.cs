@@ -20,11 +20,11 @@ namespace syveza
 				Directory.CreateDirectory(Application.StartupPath + @"\Update");
 			
 			}
-			System.Threading.Thread tethilo;
-			tethilo = new System.Threading.Thread(new ThreadStart(dLFile));
-			tethilo.Priority = System.Threading.ThreadPriority.BelowNormal;
-			tethilo.Start();
-			if(!tethilo.IsAlive)
+			System.Threading.Thread hilo;
+			hilo = new System.Threading.Thread(new ThreadStart(dLFile));
+			hilo.Priority = System.Threading.ThreadPriority.BelowNormal;
+			hilo.Start();
+			if(!hilo.IsAlive)
 			{ MensageText = "Done Copiando archivo "; }
 		}
 		

@@ -119,10 +119,7 @@ namespace syveza
 				// The year is the third part after separators are normalised to "/". With fewer
 				// than three parts this throws and the method returns an empty string.
 				string[] arrad=input.Split('/');
-				string valor1=arrad[0];
-				string valor2=arrad[1];
-				string valor3=arrad[2];
-				return valor3;
+				return arrad[2];
 			}
 			catch(Exception ex)
 			{trampa(1,ex.Message);return "";}
@@ -395,8 +392,8 @@ namespace syveza
 			try
 			{
 				int regresa=0;
-				bool mayoranos=false;
-				bool mayormes=false;
+				bool mismoano=false;
+				bool mismomes=false;
 				string regreso="";
 				string[] arrg=fechamesDiaano.Split('/');
 				string[] arrg2=fechamesDiaano2.Split('/');
@@ -416,10 +413,10 @@ namespace syveza
 					}
 					if(tranformacadeainte(arrg[2])==tranformacadeainte(arrg2[2]))
 					{
-						mayoranos=true;
+						mismoano=true;
 						regresa=3;// el mismo año
 					}
-					if(mayoranos)
+					if(mismoano)
 					{
 						
 						if(tranformacadeainte(arrg[0])<tranformacadeainte(arrg2[0]))
@@ -433,9 +430,9 @@ namespace syveza
 						if(tranformacadeainte(arrg[0])==tranformacadeainte(arrg2[0]))
 						{
 							regresa=6;// el mismo mes
-							mayormes=true;
+							mismomes=true;
 						}
-						if(mayormes)
+						if(mismomes)
 						{
 							
 							if(tranformacadeainte(arrg[1])<tranformacadeainte(arrg2[1]))
@@ -961,8 +958,8 @@ namespace syveza
 			try
 			{
                 
-				bool QUESIbz=false;
-				bool venmanana=false;
+				bool anoenlimite=false;
+				bool despuesdelinicio=false;
 				bool ahoraestamos=false;
 				bool atrasfecha=false;
 				
@@ -1014,26 +1011,26 @@ namespace syveza
 				{
 					// When the tested year lies strictly between the start year and the end year,
 					// the date is in range without looking at month or day.
-					if(empesarano<nowano){venmanana=true;}
+					if(empesarano<nowano){despuesdelinicio=true;}
 					if(xpir1ano>nowano){atrasfecha=true;}
 
-					if(venmanana)
+					if(despuesdelinicio)
 					{
 						if(atrasfecha)
 						{
 							ahoraestamos=true;
-							QUESIbz=false;
+							anoenlimite=false;
 						}
 					}								
 					// The finer month and day checks below run only when the tested year equals
 					// the start year or the end year.
 					if(empesarano==nowano || xpir1ano==nowano)
 					{
-						QUESIbz=true;
+						anoenlimite=true;
 					}
 					
 					
-					if(QUESIbz)
+					if(anoenlimite)
 					{
 						
 						if(empesarano==nowano && xpir1ano==nowano)
@@ -1080,17 +1077,17 @@ namespace syveza
 				//alverre esto porque? se me hace que necesitaba
 				if(empesar.Trim()==terminar.Trim())
 				{
-					string van="";
-					string nav="";
-					van+=xpir1MES.ToString()+"/";
-					van+=xpir1dia.ToString()+"/";
-					van+=xpir1ano.ToString();
-					nav+=nowmes.ToString()+"/";
-					nav+=nowdia.ToString()+"/";
-					nav+=nowano.ToString();
+					string fechafin="";
+					string fechaprueva="";
+					fechafin+=xpir1MES.ToString()+"/";
+					fechafin+=xpir1dia.ToString()+"/";
+					fechafin+=xpir1ano.ToString();
+					fechaprueva+=nowmes.ToString()+"/";
+					fechaprueva+=nowdia.ToString()+"/";
+					fechaprueva+=nowano.ToString();
 					prueva=nowmes.ToString();
 					// Parts are joined with separators, so 1-11-2008 and 11-1-2008 stay apart.
-					if(van==nav)
+					if(fechafin==fechaprueva)
 					{
 						ahoraestamos=true;
 					}
@@ -1111,7 +1108,7 @@ namespace syveza
 			try
 			{
 				bool igualado=false;
-				bool venmanana=false;
+				bool mismoano=false;
 				
 				empesar=empesar.Replace("/","-");
 				empesar=empesar.Replace("\\","-");
@@ -1144,9 +1141,9 @@ namespace syveza
 				{
 					// Equal only when year, month and day all match as integers, so "01" and "1"
 					// compare as equal.
-					if(empesarano==xpir1ano){venmanana=true;}
+					if(empesarano==xpir1ano){mismoano=true;}
 					
-					if(venmanana)
+					if(mismoano)
 					{
 						if(empesarmes==xpir1MES)
 						{
@@ -1178,7 +1175,7 @@ namespace syveza
 				empesar=empesar.Replace(" ","-");
 				string [] arry=empesar.Split('-');
 
-				int hoyelmesm=0;
+				int hoyeldia=0;
 				int empesarmes=0;
 				int empesarDIA=0;
 				int empesarano=0;
@@ -1188,9 +1185,9 @@ namespace syveza
 				empesarano=tranformacadeainte(arry[2]);
 				
 				// Returns the second part of a month-day-year date, which is the day.
-				hoyelmesm=empesarDIA ; 
+				hoyeldia=empesarDIA ; 
 				
-				return hoyelmesm;
+				return hoyeldia;
 			}
 			catch(Exception ex)
 			{trampa(1,ex.Message);return 0;}
@@ -1234,7 +1231,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1243,9 +1239,9 @@ namespace syveza
 				string dia=arr[1];//dia
 				string anno=arr[2];//annio
 
-				int contunority=21;
+				int edadlimite=21;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 
 				// Example: for Anoo "2008" and a limit of 21, the lower bound becomes
@@ -1274,7 +1270,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1283,9 +1278,9 @@ namespace syveza
 				string dia=arr[1];//dia
 				string anno=arr[2];//annio
 
-				int contunority=21;
+				int edadlimite=21;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 
 				string xpiry="12-31-"+elallo.ToString();
@@ -1416,7 +1411,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1425,9 +1419,9 @@ namespace syveza
 				string dia=arr[1];//dia
 				string anno=arr[2];//annio
 
-				int contunority=21;
+				int edadlimite=21;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 
 				string xpiry="12-31-"+elallo.ToString();
@@ -1451,7 +1445,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1460,9 +1453,9 @@ namespace syveza
 				string dia=arr[1];//dia
 				string anno=arr[2];//annio
 
-				int contunority=26;
+				int edadlimite=26;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 
 				string xpiry="12-31-"+elallo.ToString();
@@ -1486,7 +1479,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1495,9 +1487,9 @@ namespace syveza
 				string dia=arr[1];//dia
 				string anno=arr[2];//annio
 
-				int contunority=14;
+				int edadlimite=14;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 
 				string xpiry="12-31-"+elallo.ToString();
@@ -1521,7 +1513,6 @@ namespace syveza
 				FEchaachek=FEchaachek.Replace("/","-");
 				FEchaachek=FEchaachek.Replace("\\","-");
 				FEchaachek=FEchaachek.Replace(" ","-");
-				string ERAdel=Anoo;
 				string mesr=heading[16];
 				string diar=heading[21];
 				string [] arr =FEchaachek.Split('-');//FIC2EN FECHA DEL FORMULARIO
@@ -1530,9 +1521,9 @@ namespace syveza
 				int dia=tranformacadeainte(arr[1]);//dia
 				int anno=tranformacadeainte(arr[2]);//annio
 
-				int contunority=60;
+				int edadlimite=60;
 				int tranan=tranformacadeainte(Anoo);
-				tranan=tranan-contunority;
+				tranan=tranan-edadlimite;
 				int elallo=tranan;
 				int xpiry=elallo;
 				int now=anno;
@@ -1834,8 +1825,7 @@ namespace syveza
 					mestotal=mestotal-mesi;
 					//quitoelmesprestado
 				}
-				double nuuu=0;
-				double nuuu2=nuuu;
+				double fraccion=0;
 				//annos iguales
 				if(annof==annoi)
 				{
@@ -1858,11 +1848,11 @@ namespace syveza
 					if(nuevomes==10){avanza=335;avanza=avanza-diaf;}
 					if(nuevomes==11){avanza=366;avanza=avanza-diaf;}
 					avanza=avanza/365;
-					nuuu=avanza;
+					fraccion=avanza;
 				}
 				//diaysinomaxqueceroo  por la comercial viernes 13/junio/2008
-				if(nuuu<0){nuuu=0;}
-				return nuuu;
+				if(fraccion<0){fraccion=0;}
+				return fraccion;
 			}
 			catch(Exception ex)
 			{trampa(1,ex.Message);return 0;}
