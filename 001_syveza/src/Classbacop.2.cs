@@ -37,9 +37,9 @@ public partial class Classbacop : Cautom
 
 
 
-            // Servidor is tested here before line 61 replaces it from the file, so the folder that
-            // receives the client id comes from the value held before this import. The server
-            // named in the file only affects the GuardadatabinI calls below.
+            // Servidor is tested here before the file's second line replaces it, so the folder
+            // that receives the client id comes from the value held before this import. The
+            // server named in the file only affects the GuardadatabinI calls below.
             if (Servidor.Trim() != "")
             {
                 DIRECTORIO = Servidor;

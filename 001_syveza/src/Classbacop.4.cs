@@ -52,7 +52,6 @@ namespace syveza
                 // and the method returns false without writing anything.
                 cajafu = new FileStream(salida, FileMode.Create, FileAccess.ReadWrite);
                 cajafu.Seek(0, SeekOrigin.Begin);
-                long contenidoDelarchivo = cajafu.Length;
 
                 // StreamWriter on a bare stream encodes as UTF-8 with no byte order mark, and
                 // WriteLine ends lines with Environment.NewLine, which is "\r\n" on Windows. Every

@@ -12,9 +12,9 @@ namespace syveza
         private Classdatahandler cc = new Classdatahandler();
         private string servr = "";
         private Clasedata dt = new Clasedata();
-        private string aa8 = "";
+        private string ano = "";
         private string clien = "";
-        private string clienv = "";
+        private string nombrearchivo = "";
         public Classbacop()
         {
 
@@ -33,8 +33,8 @@ namespace syveza
         }
         public string Ano
         {
-            get { return aa8; }
-            set { aa8 = value; }
+            get { return ano; }
+            set { ano = value; }
         }
         public string Clientid
         {
@@ -44,8 +44,8 @@ namespace syveza
 
         public string Nombrearchivo
         {
-            get { return clienv; }
-            set { clienv = value; }
+            get { return nombrearchivo; }
+            set { nombrearchivo = value; }
         }
         private void borraClienteArchivo(string archivoydirecion, int tipoplanilla)
         {
@@ -159,7 +159,7 @@ namespace syveza
                 }
                 else
                 {
-                    string source = "";
+                    string destino = "";
                     if (TipoPlanilla == 2)
                     {
                         // For type 2 the source path is normalized to its DATA folder so the DATA
@@ -176,8 +176,8 @@ namespace syveza
                                 FileInfo[] fi1 = diA1.GetFiles();
                                 foreach (FileInfo fx in fi1)
                                 {
-                                    source = archivoydirecion + Capetaannio + osseparador + "DATA" + osseparador + fx.Name;
-                                    fx.CopyTo(source, true);
+                                    destino = archivoydirecion + Capetaannio + osseparador + "DATA" + osseparador + fx.Name;
+                                    fx.CopyTo(destino, true);
                                 }
 
                             }
@@ -190,8 +190,8 @@ namespace syveza
                                 FileInfo[] fi2 = diA2.GetFiles();
                                 foreach (FileInfo fx in fi2)
                                 {
-                                    source = archivoydirecion + Capetaannio + osseparador + "DATASE" + osseparador + fx.Name;
-                                    fx.CopyTo(source, true);
+                                    destino = archivoydirecion + Capetaannio + osseparador + "DATASE" + osseparador + fx.Name;
+                                    fx.CopyTo(destino, true);
                                 }
 
                             }
@@ -336,7 +336,7 @@ namespace syveza
         }
         /// <summary>
         /// Reads an exported text file: one ignored line, then Servidor, Nombrearchivo and the
-        /// client id. Each record follows a "MARCADORDIR" line as three lines: new client, a name
+        /// client id. Each record follows a "MARCADORDIR" line as three lines: a folder name, a name
         /// line and a '^'-separated data line.
         /// </summary>
         public bool ImportaUnclienteDomina(string archivoescojido)
@@ -351,28 +351,28 @@ namespace syveza
             Nombrearchivo = srA.ReadLine();
             marcador = srA.ReadLine();
             Clientid = marcador;
-            string clienteNuebo = "";
-            string linareaderwriter = "";
+            string carpeta = "";
+            string linea = "";
             while (srA.Peek() >= 0)
             {
-                linareaderwriter = srA.ReadLine();
-                if (linareaderwriter == "MARCADORDIR")
+                linea = srA.ReadLine();
+                if (linea == "MARCADORDIR")
                 {
 
                     #region BORRARANTERIOR
-                    clienteNuebo = srA.ReadLine();
+                    carpeta = srA.ReadLine();
                     // Each record is saved under the client id from the header, not under the
-                    // per-record clienteNuebo, which is passed separately.
+                    // per-record carpeta, which is passed separately.
                     marcador = Clientid;
                     string txdata="";
                     string[] filedata ;
 
-                    linareaderwriter=srA.ReadLine();
+                    linea=srA.ReadLine();
                     // If the file ends right after a marker, txdata is null and Split throws; the
                     // using block still closes the reader.
                     txdata = srA.ReadLine();
                     filedata = txdata.Split('^');
-                    cc.GuardadatabinIBacup(filedata, linareaderwriter, Servidor, marcador, clienteNuebo);
+                    cc.GuardadatabinIBacup(filedata, linea, Servidor, marcador, carpeta);
                     #endregion
 
                 }
