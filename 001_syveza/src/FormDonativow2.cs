@@ -11,8 +11,8 @@ namespace syveza
     /// </summary>
     public class FormDonativow2 : Form
     {
-        private bool valbool;
-        private bool valbool2;
+        private bool fallacampo1;
+        private bool fallacampo2;
         private IContainer components;
         private Cautom c = new Cautom();
         private Classdatahandler cc = new Classdatahandler();
@@ -144,11 +144,11 @@ namespace syveza
         {
             get
             {
-                return this.valbool;
+                return this.fallacampo1;
             }
             set
             {
-                this.valbool = value;
+                this.fallacampo1 = value;
             }
         }
 
@@ -156,11 +156,11 @@ namespace syveza
         {
             get
             {
-                return this.valbool2;
+                return this.fallacampo2;
             }
             set
             {
-                this.valbool2 = value;
+                this.fallacampo2 = value;
             }
         }
 

@@ -1241,13 +1241,13 @@ namespace syveza
                         // caller sees exactly the selected municipality's codes. For Arecibo that
                         // is six entries, from 00612 to 00688. Because the copy runs after the
                         // switch, the list is filled whether or not zip matched.
-                        for (int c = 0; c < cadenaarray.Length; c++)
+                        for (int i = 0; i < cadenaarray.Length; i++)
                         {
                             // Unassigned slots are null and are left out, so the list never holds
                             // placeholders.
-                            if (cadenaarray[c] != "" && cadenaarray[c] != null)
+                            if (cadenaarray[i] != "" && cadenaarray[i] != null)
                             {
-                                cadenadinamica.Add(cadenaarray[c]);
+                                cadenadinamica.Add(cadenaarray[i]);
                             }
                         }
 
@@ -1261,8 +1261,8 @@ namespace syveza
                 // and the exception message. It then turns into a plain false, so the caller
                 // cannot tell a failure apart from a code that does not match. By this point the
                 // list may already have been cleared or partly filled.
-                Cautom cline = new Cautom();
-                cline.trampa(1, "dialog patente ok rutina" + e1.Message);
+                Cautom registro = new Cautom();
+                registro.trampa(1, "dialog patente ok rutina" + e1.Message);
                 return false;
             }
         }

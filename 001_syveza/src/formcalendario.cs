@@ -47,11 +47,11 @@ namespace syveza
             try
             {
                 
-                string dd, mm1, ano;
-                dd=e.Start.Month.ToString();
-                mm1=e.Start.Day.ToString();
+                string mes, dia, ano;
+                mes=e.Start.Month.ToString();
+                dia=e.Start.Day.ToString();
                 ano=e.Start.Year.ToString();
-                Retorno=""+dd+"/"+mm1+"/"+ano;
+                Retorno=""+mes+"/"+dia+"/"+ano;
             }
             catch (Exception es)
             {
@@ -75,11 +75,11 @@ namespace syveza
         {
             try
             {
-                string dd, mm1, ano;
-                dd = e.Start.Month.ToString();
-                mm1 = e.Start.Day.ToString();
+                string mes, dia, ano;
+                mes = e.Start.Month.ToString();
+                dia = e.Start.Day.ToString();
                 ano = e.Start.Year.ToString();
-                Retorno = "" + dd + "/" + mm1 + "/" + ano;
+                Retorno = "" + mes + "/" + dia + "/" + ano;
             }
             catch (Exception es)
             {
