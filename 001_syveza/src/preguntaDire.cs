@@ -21,8 +21,8 @@ namespace syveza
         public string tipodirecionse
         {
         	
-        	get { return clien1; }
-            set { clien1 = value; }
+        	get { return tipodirecion; }
+            set { tipodirecion = value; }
         }
         
         public string adresline1
@@ -64,11 +64,11 @@ namespace syveza
         public string Canselarigualuno
         {
         	
-        	get { return berlin430; }
-            set { berlin430 = value; }
+        	get { return canselar; }
+            set { canselar = value; }
         }
         
-        private string clien1="";
+        private string tipodirecion="";
         private string clien1d="";
         private string clien2d="";
         private string clien1dbiejo="";
@@ -77,7 +77,7 @@ namespace syveza
         /// "0" means not cancelled; only the CANCEL button sets this to "1", and serrar blanks both
         /// output lines when it sees "1".
         /// </summary>
-        private string berlin430 = "0";
+        private string canselar = "0";
         Cautom c = new Cautom();
 
         void preguntaDire_Load(object sender, EventArgs e)
@@ -1045,7 +1045,7 @@ namespace syveza
             try
             {
         		
-            	bool u = true;
+            	bool completo = true;
             	
             	
             	// This earlier check for type 8 compares without trimming; the switch below
@@ -1055,22 +1055,22 @@ namespace syveza
             	{
             		if(textBox1.Text == "")
             		{
-            			u = false;
+            			completo = false;
             		}
             		
             		if(textBox2.Text == "")
             		{
-            			u = false;
+            			completo = false;
             		}
             		
             		if(textBox3.Text == "")
             		{
-            			u = false;
+            			completo = false;
             		}
             		
             		if(textBox4.Text == "")
             		{
-            			u = false;
+            			completo = false;
             		}
             		
             		
@@ -1086,12 +1086,12 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1101,12 +1101,12 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1116,7 +1116,7 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1126,22 +1126,22 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1151,19 +1151,19 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
 					// Type 5 does not check textBox3, since that layout never shows it.
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
@@ -1174,27 +1174,27 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox4.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
@@ -1206,27 +1206,27 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox4.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
@@ -1236,27 +1236,27 @@ namespace syveza
 				//edificio
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox4.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
@@ -1268,17 +1268,17 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1291,17 +1291,17 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					
@@ -1314,12 +1314,12 @@ namespace syveza
 					
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					break;
@@ -1328,27 +1328,27 @@ namespace syveza
 				case 12:
 					if(textBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox2.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(comboBox1.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox3.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					
 					if(textBox4.Text.Trim()=="")
 					{
-						u=false;
+						completo=false;
 					}
 					break;
 				}
@@ -1357,7 +1357,7 @@ namespace syveza
 				textBox1.Focus();
 				
 				
-				if(u)
+				if(completo)
 				{
 					this.Close();	
 				}
