@@ -163,7 +163,7 @@ namespace syveza
 		Cautom c=new Cautom ();
 		Clasedata dt=new Clasedata ();
 		Classfechas1 fc=new Classfechas1 ();
-		string aa8="";
+		string ano="";
 			private void FormReportecli_Load(object sender, System.EventArgs e)
 			{
 				Listaclientes();
@@ -200,8 +200,8 @@ namespace syveza
 				set { servr=value;}
 			}
 			public string Ano{
-				get {return aa8;}
-				set { aa8=value;}
+				get {return ano;}
+				set { ano=value;}
 			}
 					int cantidaditems=0;
 					int impresosya=0;
@@ -728,7 +728,7 @@ namespace syveza
 			try
 			{
 				
-				bool ordenu=false;
+				bool haymas=false;
 				StringFormat fr=new StringFormat(StringFormatFlags.DirectionRightToLeft);
 				StringFormat fr1=new StringFormat(StringFormatFlags.NoClip);
 				fr.Alignment = StringAlignment.Far; fr.Trimming = StringTrimming.Word;
@@ -743,7 +743,7 @@ namespace syveza
 				float y1=15.0F;
 				float fw=0;
 					string tit="LISTADO DE CLIENTES";
-				int msisdn=0;//inicializacion no llega 1 el 0 .se aumenta en el for y va a modificar segun la columna deseada
+				int columna=0;//inicializacion no llega 1 el 0 .se aumenta en el for y va a modificar segun la columna deseada
 				string tsubitem1="";
 				string tsubitem2="";
 				string tsubitem3="";
@@ -828,145 +828,144 @@ namespace syveza
 						wi1=ev.Graphics.MeasureString(tsubitem1subitem1, f6).Width+1;
 
 
-						msisdn=1;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-						tsubitem2=listView1.Items[i].SubItems[msisdn].Text;
-						if (ev.Graphics.MeasureString(tsubitem2, f6).Width>ev.Graphics.MeasureString(tsubitem2subitem2, f6).Width) {tsubitem2subitem2=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=1;
+						if (listView1.Items[i].SubItems.Count>columna) {
+						tsubitem2=listView1.Items[i].SubItems[columna].Text;
+						if (ev.Graphics.MeasureString(tsubitem2, f6).Width>ev.Graphics.MeasureString(tsubitem2subitem2, f6).Width) {tsubitem2subitem2=listView1.Items[i].SubItems[columna].Text;}
 						wi2=ev.Graphics.MeasureString(tsubitem2subitem2, f6).Width+1;
 											}
-						msisdn=2;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem3=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem3, f6).Width>ev.Graphics.MeasureString(tsubitem3subitem3, f6).Width) {tsubitem3subitem3=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=2;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem3=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem3, f6).Width>ev.Graphics.MeasureString(tsubitem3subitem3, f6).Width) {tsubitem3subitem3=listView1.Items[i].SubItems[columna].Text;}
 							wi3=ev.Graphics.MeasureString(tsubitem3subitem3, f6).Width+1;}
-						msisdn=3;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem4=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem4, f6).Width>ev.Graphics.MeasureString(tsubitem4subitem4, f6).Width) {tsubitem4subitem4=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=3;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem4=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem4, f6).Width>ev.Graphics.MeasureString(tsubitem4subitem4, f6).Width) {tsubitem4subitem4=listView1.Items[i].SubItems[columna].Text;}
 							wi4=ev.Graphics.MeasureString(tsubitem4subitem4, f6).Width+1;
 						}
-						msisdn=4;
+						columna=4;
 						// This column alone needs one more subitem than its index before its width
 						// is measured.
-						if (listView1.Items[i].SubItems.Count>msisdn+1) {
-							tsubitem5=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem5, f6).Width>ev.Graphics.MeasureString(tsubitem5subitem5, f6).Width) {tsubitem5subitem5=listView1.Items[i].SubItems[msisdn].Text;}
+						if (listView1.Items[i].SubItems.Count>columna+1) {
+							tsubitem5=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem5, f6).Width>ev.Graphics.MeasureString(tsubitem5subitem5, f6).Width) {tsubitem5subitem5=listView1.Items[i].SubItems[columna].Text;}
 							wi5=ev.Graphics.MeasureString(tsubitem5subitem5, f6).Width+1;
 						}
-						msisdn=5;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem6=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem6, f6).Width>ev.Graphics.MeasureString(tsubitem6subitem6, f6).Width) {tsubitem6subitem6=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=5;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem6=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem6, f6).Width>ev.Graphics.MeasureString(tsubitem6subitem6, f6).Width) {tsubitem6subitem6=listView1.Items[i].SubItems[columna].Text;}
 							wi6=ev.Graphics.MeasureString(tsubitem6subitem6, f6).Width+1;
 						}
-						msisdn=6;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem7=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem7, f6).Width>ev.Graphics.MeasureString(tsubitem7subitem7, f6).Width) {tsubitem7subitem7=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=6;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem7=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem7, f6).Width>ev.Graphics.MeasureString(tsubitem7subitem7, f6).Width) {tsubitem7subitem7=listView1.Items[i].SubItems[columna].Text;}
 							wi7=ev.Graphics.MeasureString(tsubitem7subitem7, f6).Width+2;
 						}
-						msisdn=7;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem8=listView1.Items[i].SubItems[msisdn].Text;
+						columna=7;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem8=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem8, f6).Width>ev.Graphics.MeasureString(tsubitem8subitem8, f6).Width) {
-								tsubitem8subitem8=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem8subitem8=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi8=ev.Graphics.MeasureString(tsubitem8subitem8, f6).Width+2;
 						}
-						msisdn=8;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem9=listView1.Items[i].SubItems[msisdn].Text;
+						columna=8;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem9=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem9, f6).Width>ev.Graphics.MeasureString(tsubitem9subitem9, f6).Width) {
-								tsubitem9subitem9=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem9subitem9=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi9=ev.Graphics.MeasureString(tsubitem9subitem9, f6).Width+2;
 						}
-						msisdn=9;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem10=listView1.Items[i].SubItems[msisdn].Text;
+						columna=9;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem10=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem10, f6).Width>ev.Graphics.MeasureString(tsubitem10subitem10, f6).Width) {
-								tsubitem10subitem10=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem10subitem10=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi10=ev.Graphics.MeasureString(tsubitem10subitem10, f6).Width+2;
 						}
-						msisdn=10;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem11=listView1.Items[i].SubItems[msisdn].Text;
+						columna=10;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem11=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem11, f6).Width>ev.Graphics.MeasureString(tsubitem11subitem11, f6).Width) {
-								tsubitem11subitem11=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem11subitem11=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi11=ev.Graphics.MeasureString(tsubitem11subitem11, f6).Width+2;
 						}
 				
-						msisdn=11;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem12=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem12, f6).Width>ev.Graphics.MeasureString(tsubitem12subitem12, f6).Width) {tsubitem12subitem12=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=11;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem12=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem12, f6).Width>ev.Graphics.MeasureString(tsubitem12subitem12, f6).Width) {tsubitem12subitem12=listView1.Items[i].SubItems[columna].Text;}
 							wi12=ev.Graphics.MeasureString(tsubitem12subitem12, f6).Width+2;
 						}
-						msisdn=12;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem13=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem13, f6).Width>ev.Graphics.MeasureString(tsubitem13subitem13, f6).Width) {tsubitem13subitem13=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=12;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem13=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem13, f6).Width>ev.Graphics.MeasureString(tsubitem13subitem13, f6).Width) {tsubitem13subitem13=listView1.Items[i].SubItems[columna].Text;}
 							wi13=ev.Graphics.MeasureString(tsubitem13subitem13, f6).Width+2;
 						}
-						msisdn=13;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem14=listView1.Items[i].SubItems[msisdn].Text;
+						columna=13;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem14=listView1.Items[i].SubItems[columna].Text;
 
-							if (ev.Graphics.MeasureString(tsubitem14, f6).Width>ev.Graphics.MeasureString(tsubitem14subitem14, f6).Width) {tsubitem14subitem14=listView1.Items[i].SubItems[msisdn].Text;}
+							if (ev.Graphics.MeasureString(tsubitem14, f6).Width>ev.Graphics.MeasureString(tsubitem14subitem14, f6).Width) {tsubitem14subitem14=listView1.Items[i].SubItems[columna].Text;}
 							wi14=ev.Graphics.MeasureString(tsubitem14subitem14, f6).Width+2;
 						}
-						msisdn=14;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem15=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem15, f6).Width>ev.Graphics.MeasureString(tsubitem15subitem15, f6).Width) {tsubitem15subitem15=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=14;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem15=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem15, f6).Width>ev.Graphics.MeasureString(tsubitem15subitem15, f6).Width) {tsubitem15subitem15=listView1.Items[i].SubItems[columna].Text;}
 							wi15=ev.Graphics.MeasureString(tsubitem15subitem15, f6).Width+2;
 							}
 
-						msisdn=15;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem16=listView1.Items[i].SubItems[msisdn].Text;
+						columna=15;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem16=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem16, f6).Width>ev.Graphics.MeasureString(tsubitem16subitem16, f6).Width) {
-								tsubitem16subitem16=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem16subitem16=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi16=ev.Graphics.MeasureString(tsubitem16subitem16, f6).Width+2;
 							}
 
 
 
-						msisdn=16;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem17=listView1.Items[i].SubItems[msisdn].Text;
+						columna=16;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem17=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem17, f6).Width>ev.Graphics.MeasureString(tsubitem17subitem17, f6).Width) {
-								tsubitem17subitem17=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem17subitem17=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi17=ev.Graphics.MeasureString(tsubitem17subitem17, f6).Width+2;
 						}
-						msisdn=17;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem18=listView1.Items[i].SubItems[msisdn].Text;
+						columna=17;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem18=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem18, f6).Width>ev.Graphics.MeasureString(tsubitem18subitem18, f6).Width) {
-						tsubitem18subitem18=listView1.Items[i].SubItems[msisdn].Text;
+						tsubitem18subitem18=listView1.Items[i].SubItems[columna].Text;
 					}
 							wi18=ev.Graphics.MeasureString(tsubitem18subitem18, f6).Width+2;
 						}
-						msisdn=18;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem19=listView1.Items[i].SubItems[msisdn].Text;
+						columna=18;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem19=listView1.Items[i].SubItems[columna].Text;
 							if (ev.Graphics.MeasureString(tsubitem19, f6).Width>ev.Graphics.MeasureString(tsubitem19subitem19, f6).Width) {
-								tsubitem19subitem19=listView1.Items[i].SubItems[msisdn].Text;
+								tsubitem19subitem19=listView1.Items[i].SubItems[columna].Text;
 							}
 							wi19=ev.Graphics.MeasureString(tsubitem19subitem19, f6).Width+2;
 						}
-						msisdn=19;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							tsubitem20=listView1.Items[i].SubItems[msisdn].Text;
-							if (ev.Graphics.MeasureString(tsubitem20, f6).Width>ev.Graphics.MeasureString(tsubitem20subitem20, f6).Width) {tsubitem20subitem20=listView1.Items[i].SubItems[msisdn].Text;}
+						columna=19;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							tsubitem20=listView1.Items[i].SubItems[columna].Text;
+							if (ev.Graphics.MeasureString(tsubitem20, f6).Width>ev.Graphics.MeasureString(tsubitem20subitem20, f6).Width) {tsubitem20subitem20=listView1.Items[i].SubItems[columna].Text;}
 							wi20=ev.Graphics.MeasureString(tsubitem20subitem20, f6).Width+2;
 						}                  }
 				float tswi1=0;x=20;
-				float wimax=0;
 				int tilscol=0;
 				// Each header widens its column to the larger of the header text width and the
 				// widest cell, and these widths also place the data cells below. Columns past the
@@ -977,8 +976,7 @@ namespace syveza
 						{
 							tsubitem1=listView1.Columns[i].Text;
 							tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-							 wimax=c.TraerValorMaximo(tswi1,wi1);
-							wi1=wimax;
+							 wi1=c.TraerValorMaximo(tswi1,wi1);
 							ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr);
 							x=x+wi1+1;
 						}
@@ -986,8 +984,7 @@ namespace syveza
 						{
 							tsubitem1=listView1.Columns[i].Text;
 							tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-							wimax=c.TraerValorMaximo(tswi1,wi2);
-							wi2=wimax ;
+							wi2=c.TraerValorMaximo(tswi1,wi2);
 							x=x+wi2+1;
 							ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 						}
@@ -995,8 +992,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi3);
-						wi3=wimax ;
+						wi3=c.TraerValorMaximo(tswi1,wi3);
 						x=x+wi3+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1004,8 +1000,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi4);
-						wi4=wimax ;
+						wi4=c.TraerValorMaximo(tswi1,wi4);
 						x=x+wi4+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1013,8 +1008,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi5);
-						wi5=wimax ;
+						wi5=c.TraerValorMaximo(tswi1,wi5);
 						x=x+wi5+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1022,8 +1016,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi6);
-						wi6=wimax ;
+						wi6=c.TraerValorMaximo(tswi1,wi6);
 						x=x+wi6+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1031,8 +1024,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi7);
-						wi7=wimax ;
+						wi7=c.TraerValorMaximo(tswi1,wi7);
 						x=x+wi7+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1040,8 +1032,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi8);
-						wi8=wimax ;
+						wi8=c.TraerValorMaximo(tswi1,wi8);
 						x=x+wi8+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1049,8 +1040,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi9);
-						wi9=wimax ;
+						wi9=c.TraerValorMaximo(tswi1,wi9);
 						x=x+wi9+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1058,8 +1048,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi10);
-						wi10=wimax ;
+						wi10=c.TraerValorMaximo(tswi1,wi10);
 						x=x+wi10+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1067,8 +1056,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi11);
-						wi11=wimax ;
+						wi11=c.TraerValorMaximo(tswi1,wi11);
 						x=x+wi11+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1076,8 +1064,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi12);
-						wi12=wimax ;
+						wi12=c.TraerValorMaximo(tswi1,wi12);
 						x=x+wi12+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1085,8 +1072,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi13);
-						wi13=wimax ;
+						wi13=c.TraerValorMaximo(tswi1,wi13);
 						x=x+wi13+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1094,8 +1080,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi14);
-						wi14=wimax ;
+						wi14=c.TraerValorMaximo(tswi1,wi14);
 						x=x+wi14+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1103,8 +1088,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi15);
-						wi15=wimax ;
+						wi15=c.TraerValorMaximo(tswi1,wi15);
 						x=x+wi15+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1112,8 +1096,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi16);
-						wi16=wimax ;
+						wi16=c.TraerValorMaximo(tswi1,wi16);
 						x=x+wi16+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1121,8 +1104,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi17);
-						wi17=wimax ;
+						wi17=c.TraerValorMaximo(tswi1,wi17);
 						x=x+wi17+1;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1130,8 +1112,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi18);
-						wi18=wimax ;
+						wi18=c.TraerValorMaximo(tswi1,wi18);
 						x=x+wi18;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1139,8 +1120,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi19);
-						wi19=wimax ;
+						wi19=c.TraerValorMaximo(tswi1,wi19);
 						x=x+wi19;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1148,8 +1128,7 @@ namespace syveza
 					{
 						tsubitem1=listView1.Columns[i].Text;
 						tswi1=ev.Graphics.MeasureString(tsubitem1, f6b).Width;
-						wimax=c.TraerValorMaximo(tswi1,wi20);
-						wi20=wimax ;
+						wi20=c.TraerValorMaximo(tswi1,wi20);
 						x=x+wi20;
 						ev.Graphics.DrawString(tsubitem1,f6b,Brushes.Black,x,y1,fr1);
 					}
@@ -1197,83 +1176,83 @@ namespace syveza
 						x=x+wi5+2; tsubitem1=listView1.Items[i].SubItems[4].Text;
 						ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 					}
-						msisdn=5;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi6+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=5;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi6+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=6;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi7+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=6;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi7+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=7;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi8+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=7;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi8+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=8;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi9+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=8;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi9+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=9;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi10+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=9;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi10+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=10;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi11+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=10;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi11+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=11;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi12+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=11;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi12+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=12;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi13+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=12;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi13+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=13;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi14+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=13;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi14+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=14;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi15+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=14;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi15+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
-						msisdn=15;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi16+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
-							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
-						}
-						
-						msisdn=16;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi17+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=15;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi16+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
 						
-						msisdn=17;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi18+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=16;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi17+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
 						
-						msisdn=18;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi19+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=17;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi18+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
 						
-						msisdn=19;
-						if (listView1.Items[i].SubItems.Count>msisdn) {
-							x=x+wi20+2; tsubitem1=listView1.Items[i].SubItems[msisdn].Text;
+						columna=18;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi19+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
+							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
+						}
+						
+						columna=19;
+						if (listView1.Items[i].SubItems.Count>columna) {
+							x=x+wi20+2; tsubitem1=listView1.Items[i].SubItems[columna].Text;
 							ev.Graphics.DrawString(tsubitem1,f6,Brushes.Black,x,y1,fr1);
 						}
 
@@ -1287,11 +1266,11 @@ namespace syveza
 				
 				if (impresosya <cantidaditems )
 				{
-					ordenu=true;
+					haymas=true;
 				}
 				// When an exception is caught, mas keeps its starting value of true, so
 				// HasMorePages stays set.
-				mas=ordenu;
+				mas=haymas;
 			}
 			catch (Exception e)
 			{

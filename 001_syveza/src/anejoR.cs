@@ -79,9 +79,9 @@ namespace syveza
                     // Only the form's direct child controls are searched. A TextBox placed inside
                     // a panel or group box would not be found by these loops.
                     int nctr = Controls.Count;
-                    string labelname = "";
-                    string labelname0 = "";
-                    string testiemddd = "textBox";
+                    string nombrebuscado = "";
+                    string nombrecontrol = "";
+                    string prefijo = "textBox";
                     Int64 resultado = 0;
 
                     for (int x = 0; x < nctr; x++)
@@ -96,9 +96,9 @@ namespace syveza
                             for (int i = 10; i <= 25; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     // The minus signs are removed before parsing, so every entry
                                     // adds as a positive amount. For example, "-500" and "500"
@@ -129,9 +129,9 @@ namespace syveza
                             for (int i = 11; i <= 26; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     resultado = resultado + c.tranformacadealong(Controls[x].Text.Replace("-", ""));
 
@@ -156,9 +156,9 @@ namespace syveza
                             for (int i = 12; i <= 27; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     resultado = resultado + c.tranformacadealong(Controls[x].Text.Replace("-", ""));
 
@@ -181,9 +181,9 @@ namespace syveza
                             for (int i = 31; i <= 49; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     resultado = resultado + c.tranformacadealong(Controls[x].Text.Replace("-", ""));
 
@@ -207,9 +207,9 @@ namespace syveza
                             for (int i = 32; i <= 50; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     resultado = resultado + c.tranformacadealong(Controls[x].Text.Replace("-", ""));
 
@@ -234,9 +234,9 @@ namespace syveza
                             for (int i = 33; i <= 51; i = i + 3)
                             {
 
-                                labelname = testiemddd + i.ToString();
-                                labelname0 = Controls[x].Name;
-                                if (labelname == labelname0)
+                                nombrebuscado = prefijo + i.ToString();
+                                nombrecontrol = Controls[x].Name;
+                                if (nombrebuscado == nombrecontrol)
                                 {
                                     resultado = resultado + c.tranformacadealong(Controls[x].Text.Replace("-", ""));
 
