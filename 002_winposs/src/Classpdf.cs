@@ -24,7 +24,7 @@ int CapacidaddePajinaParaImprimir=20;
 		string titulodereporte ="";
 string[] dataextra = new string[25];
 
-		private bool ypoa;
+		private bool tipoFactura;
 	private string []heding;
 syveza.Cautom c = new syveza.Cautom();
 
@@ -40,8 +40,8 @@ string valorr ="";
    set {  titulodereporte = value; }
   }
   public bool TypoFactura {
-   get {  return ypoa; }
-   set {  ypoa = value; }
+   get {  return tipoFactura; }
+   set {  tipoFactura = value; }
   }
   
   public string []data {
@@ -96,7 +96,6 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 
 
 
-		int pageCount = oldFile.NumberOfPages;
 
 		iTextSharp.text.Rectangle psize = oldFile.GetPageSize(numpages);
 
@@ -106,8 +105,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		float x = width;
 		float y = height;
 		
-       float ax = x;
-		float espacio = (float)12.1;
+		float espacio = 12.1f;
 		
 		// The file name takes the page counter before it is incremented, so files are numbered
 		// from 0 while the printed "Pagina =" label counts from 1. Example: the first call writes
@@ -128,8 +126,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		
            // Helvetica Bold is one of the standard PDF fonts, so it can be left unembedded. CP1252
            // covers accented text such as "Número".
-           BaseFont bfTimes =  BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252 , BaseFont.NOT_EMBEDDED);
-            cb.SetFontAndSize(bfTimes, 9);
+           BaseFont bfHelvetica =  BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252 , BaseFont.NOT_EMBEDDED);
+            cb.SetFontAndSize(bfHelvetica, 9);
 		
 		// Text starts 550 points left of the page's right edge and 75 points below its top,
 		// measured from the template's own page size.
@@ -219,14 +217,10 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
                               oldFile.Close();
                               inStream.Close();
 
-                              String  pathAbsoluto = "";
-
-		String nombreDelProceso2 = "AcroRd32.exe";
-
-		pathAbsoluto = salida;
+                              String nombreDelProceso2 = "AcroRd32.exe";
 
 		syveza.lasador_de_programas brd =
-		new syveza.lasador_de_programas(nombreDelProceso2, pathAbsoluto, true, "");
+		new syveza.lasador_de_programas(nombreDelProceso2, salida, true, "");
 
 		   brd.Launch();
 		}
@@ -262,7 +256,6 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 
 
 
-		int pageCount = oldFile.NumberOfPages;
 
 		iTextSharp.text.Rectangle psize = oldFile.GetPageSize(numpages);
 
@@ -272,8 +265,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		float x = width;
 		float y = height;
 		
-       float ax = x;
-		float espacio = (float)12.1;
+		float espacio = 12.1f;
 
 		// Every receipt overwrites the same file in the working directory.
 		string salida = "Pago.pdf" ;
@@ -290,8 +282,8 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 		    cb.AddTemplate(page, 0, 0);
 		
 
-           BaseFont bfTimes =  BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252 , BaseFont.NOT_EMBEDDED);
-            cb.SetFontAndSize(bfTimes, 14);
+           BaseFont bfHelvetica =  BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252 , BaseFont.NOT_EMBEDDED);
+            cb.SetFontAndSize(bfHelvetica, 14);
 		
 		x = 325;
 		y =  740 ;
@@ -302,7 +294,7 @@ private void imprimir_PDF(string formanamesinextencon,ListView lV)
 			// left-aligned from x = 25.
 			cb.ShowTextAligned(1," RECIBO DE PAGO" , x, y, 0);
 		
-		cb.SetFontAndSize(bfTimes, 9);
+		cb.SetFontAndSize(bfHelvetica, 9);
 		
 		cb.ShowTextAligned(1,Heading[37] , x, y -=espacio , 0);
 		
@@ -431,14 +423,10 @@ y-= espacio;
                               oldFile.Close();
                               inStream.Close();
 
-                              String  pathAbsoluto = "";
-
-		String nombreDelProceso2 = "AcroRd32.exe";
-
-		pathAbsoluto = salida;
+                              String nombreDelProceso2 = "AcroRd32.exe";
 
 		syveza.lasador_de_programas brd =
-		new syveza.lasador_de_programas(nombreDelProceso2, pathAbsoluto, true, "");
+		new syveza.lasador_de_programas(nombreDelProceso2, salida, true, "");
 
 		   brd.Launch();
 		}
