@@ -9,7 +9,7 @@ using Xunit;
 [CollectionDefinition("AnejoR alone", DisableParallelization = true)]
 public class AnejoRAlone { }
 
-// Job 13: the schedule R form as a host runs it (Servidor, Clientid, NumeroDeRecord, Show, Close).
+// The schedule R form as a host runs it (Servidor, Clientid, NumeroDeRecord, Show, Close).
 [Collection("AnejoR alone")]
 public class AnejoRTests : IDisposable
 {

@@ -2,14 +2,14 @@ using System;
 using syveza;
 using Xunit;
 
-// Job 7: Classfechas1 checks and formats dates the way the forms call it. Dates the dependant
+// Classfechas1 checks and formats dates the way the forms call it. Dates the dependant
 // checks and porateador receive are day-month-year; the bounds they build are month-day-year.
 public class DatesTests
 {
     readonly Classfechas1 fc = new Classfechas1();
 
     [Fact]
-    public void Job_ChecksConvertsAndProrates()
+    public void ChecksConvertsAndProrates()
     {
         Assert.Equal("2008-05-15", fc.fConviertedd_mm_YYaCCYY_MM_DDE("15/05/2008", "2008"));
         Assert.Equal("05/15/2008", fc.formatofechaMM_DD_YYYY("5-15-2008", "2008"));

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using syveza;
 using Xunit;
 
-// Jobs 9 to 12 and 14: each dialog opened as a host opens it and driven through its own controls.
+// Each dialog opened as a host opens it and driven through its own controls.
 public class DialogTests
 {
     static T Campo<T>(object o, string nombre)

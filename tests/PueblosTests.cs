@@ -2,11 +2,11 @@ using System.Collections;
 using syveza;
 using Xunit;
 
-// Job 8: municipality rates and codes, ZIP check and NAICS list, as a patent form calls them.
+// Municipality rates and codes, ZIP check and NAICS list, as a patent form calls them.
 public class PueblosTests
 {
     [Fact]
-    public void Job_SetsValuesChecksZipListsNaics()
+    public void SetsValuesChecksZipListsNaics()
     {
         Classpueblos_crimypat p = new Classpueblos_crimypat();
         p.VolumendeVentas = "50000";

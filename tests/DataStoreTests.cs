@@ -4,14 +4,14 @@ using System.Linq;
 using syveza;
 using Xunit;
 
-// Jobs 1 to 6: the figure store, the activation id, backups and transfer files, run as a host
+// The figure store, the activation id, backups and transfer files, run as a host
 // program calls them on a data folder of the test's own (Servidor).
-public class DataJobsTests : IDisposable
+public class DataStoreTests : IDisposable
 {
     readonly string raiz = Path.Combine(Path.GetTempPath(), "syveza_" + Guid.NewGuid().ToString("N"));
     readonly Clasedata dt = new Clasedata();
 
-    public DataJobsTests() { Directory.CreateDirectory(raiz); }
+    public DataStoreTests() { Directory.CreateDirectory(raiz); }
     public void Dispose() { Directory.Delete(raiz, true); }
 
     string Ruta(params string[] partes) { return Path.Combine(new[] { raiz }.Concat(partes).ToArray()); }
